@@ -93,7 +93,7 @@ return by;
 
 internal static void YieldDevice() {
 try {
-platformService.ndi();
+platformService.NotifyPlaybackWaiters();
 Thread.Yield();
 } catch {
 throw;
@@ -103,9 +103,9 @@ throw;
 internal static void SetDeviceMode(bool enabled) {
 try {
 if (enabled) {
-    platformService.ndf();
+    platformService.RequestAudioFocus();
 } else {
-    platformService.ndg();
+    platformService.AbandonAudioFocus();
 }
 } catch {
 throw;
@@ -114,7 +114,7 @@ throw;
 
 internal static void WriteIfAllowed(byte[] data, int offset = 0, int count = 0) {
 // When the gate refuses, the data is dropped without any error.
-if (!StateGate.TryEnter())
+if (!StateGate.ReadFlagState())
     return;
 try {
 WriteLocked(data, offset, count);
@@ -144,7 +144,7 @@ throw;
 if (!System.Threading.Monitor.TryEnter(writeLock) && !System.Threading.Monitor.TryEnter(writeLock, 10000))
     throw new Exception(StringResources.Lookup(27382));
 try {
-platformService.ndh(data, offset, count);
+platformService.PlayPcm(data, offset, count);
 } catch {
 throw;
 } finally {
@@ -163,7 +163,7 @@ TimeSpan elapsed = DateTime.Now - started;
 // the budget; for example 6400 bytes, a 1000 ms budget and 1150 ms elapsed give 1150 - 100 - 1000
 // = 50.
 int drift = (int)elapsed.TotalMilliseconds - data.Length / 64 - budget;
-if (!StateGate.TryEnter())
+if (!StateGate.ReadFlagState())
     return;
 if (drift > 0) {
     // The square root damps each correction; a drift of 50 moves the offset by 7, a drift of -9 by

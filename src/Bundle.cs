@@ -10,6 +10,7 @@ namespace App.Views
     private Record[] gdv;
     private string gdw;
     private string gdx;
+    private string gdy;
 
     public string Name
     {
@@ -32,6 +33,18 @@ namespace App.Views
       set
       {
         gdu = value;
+      }
+    }
+
+    public string Heading
+    {
+      get
+      {
+        return gdy;
+      }
+      set
+      {
+        gdy = value;
       }
     }
 

@@ -150,7 +150,7 @@ namespace App.Views
                             message += string.Format(AHTTPERR, (int)statusCode, statusCode);
                         else
                             message += ANOINTERNET;
-                        DependencyService.Get<IPlatformService>(DependencyFetchTarget.GlobalInstance).ShowMessage(message, true);
+                        DependencyService.Get<IPlatformService>(DependencyFetchTarget.GlobalInstance).PostToastToMainThread(message, true);
                     }
                 }
                 busyLabeler = false;

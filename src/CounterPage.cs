@@ -65,8 +65,8 @@ namespace App.Views
 		{
 			InitializeComponent();
 
-			((Children[3] as Button)).Clicked += _MinusOnClicked;
-			((Children[1] as Button)).Clicked += _PlusOnClicked;
+			((Children[1] as Button)).Clicked += _MinusOnClicked;
+			((Children[3] as Button)).Clicked += _PlusOnClicked;
 		}
 		internal int ScaleLeadingDigit(int units)
 		{

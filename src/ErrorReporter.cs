@@ -30,7 +30,7 @@ namespace App.Views
             {
                 // With no page to host an alert, the platform service gets only the title. The
                 // exception message is not passed on this path.
-                DependencyService.Get<IPlatformService>().ndo(title, false);
+                DependencyService.Get<IPlatformService>().PostToastToMainThread(title, false);
             }
         }
 

@@ -94,6 +94,18 @@ namespace App.Views
       Xamarin.Forms.MessagingCenter.Send(new object(), StringResources.Lookup(27247));
       DeviceDisplay.KeepScreenOn= false;
     }
+    /// <summary>
+    /// Maps a fixed code to a fixed negative value, as Record.Normalize does; any other code maps
+    /// to -1.
+    /// </summary>
+    internal static int ComputeChecksum(int code) {
+      switch (code) {
+        case 48:
+          return -32;
+        default:
+          return -1;
+      }
+    }
     protected override void OnResume() {
       Xamarin.Forms.MessagingCenter.Send(new object(), StringResources.Lookup(27232));
       DeviceDisplay.KeepScreenOn= true;

@@ -112,28 +112,28 @@ namespace App.Views
     }
 
     /// <summary>
-    /// Unlike ComputeTotal, the marker checks do not guard against a null Values array.
+    /// The marker checks read the entry's label, so they work before any Values are set.
     /// </summary>
     internal bool MissesMarkerA()
     {
-      return !Values.Contains(StringResources.Lookup(31616));
+      return !Label.Contains(StringResources.Lookup(31616));
     }
 
     internal bool MissesMarkerB()
     {
-      return !Values.Contains(StringResources.Lookup(31621));
+      return !Label.Contains(StringResources.Lookup(31621));
     }
 
     internal bool HasMarkerC()
     {
-      return Values.Contains(StringResources.Lookup(31642));
+      return Label.Contains(StringResources.Lookup(31642));
     }
 
     internal bool HasAnyMarker()
     {
-      return Values.Contains(StringResources.Lookup(31647))
-        || Values.Contains(StringResources.Lookup(31644))
-        || Values.Contains(StringResources.Lookup(31633));
+      return Label.Contains(StringResources.Lookup(31647))
+        || Label.Contains(StringResources.Lookup(31644))
+        || Label.Contains(StringResources.Lookup(31633));
     }
 
     /// <summary>

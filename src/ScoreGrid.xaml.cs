@@ -131,7 +131,7 @@ namespace App.Views
 				if (!scorecard.HasAnyMarker () && child.GetMaxCount () == 10) {
 					child.SetMaxCount (child.GetMaxCount () + (Children[9] as CounterPage).GetMaxCount ());
 				}
-				child.SetCount (scorecard.Counts == null ? 0 : scorecard.Counts[i]);
+				child.SetCount (scorecard.Values == null ? 0 : scorecard.Values[i]);
 				child.SetChangeCallback (ResetScoreLabel);
 				i++;
 			}
@@ -243,19 +243,19 @@ namespace App.Views
 					scoreCard.Offset = endCount;
 				}
 			}
-			// When every counter reads zero, Counts is set back to null, so BindSheet then starts
+			// When every counter reads zero, Values is set back to null, so BindSheet then starts
 			// each counter at 0.
 			if (totalCount > 0) {
-				if (scoreCard.Counts == null) {
-					scoreCard.Counts = new int[Children.Count];
+				if (scoreCard.Values == null) {
+					scoreCard.Values = new int[Children.Count];
 				}
-				// Counts is indexed by child position, including hidden counters, matching the
+				// Values is indexed by child position, including hidden counters, matching the
 				// order BindSheet reads it in.
 				for (int i = 0; i < Children.Count; i++) {
-					scoreCard.Counts[i] = (Children[i] as CounterPage).GetCount ();
+					scoreCard.Values[i] = (Children[i] as CounterPage).GetCount ();
 				}
 			} else {
-				scoreCard.Counts = null;
+				scoreCard.Values = null;
 			}
 
 			var label = new Label ();
@@ -347,7 +347,7 @@ namespace App.Views
 				{
 					needTwoTries = true;
 				}
-				Layout.LayoutChildIntoBoundingRegion(child, new Rectangle(left, top, cellWidth, cellHeight));
+				Xamarin.Forms.Layout.LayoutChildIntoBoundingRegion(child, new Rectangle(left, top, cellWidth, cellHeight));
 				top += cellHeight;
 				if (top - y >= height)
 				{

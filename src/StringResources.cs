@@ -155,3 +155,18 @@ namespace App.Views
         }
     }
 }
+
+namespace App.Views
+{
+    internal static class StreamUtil
+    {
+        /// <summary>
+        /// The decompression step of the hidden string table's decoder. The table's data is not
+        /// part of this source, and the mission asks for no working decoder, so this always throws.
+        /// </summary>
+        public static void qrf(System.IO.Stream source, System.IO.Stream destination)
+        {
+            throw new System.NotSupportedException();
+        }
+    }
+}

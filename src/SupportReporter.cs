@@ -62,6 +62,7 @@ namespace App.Views
                 };
             }
             _cacheScore.Tag(TargetAssets.GetCurrentTitle());
+            _cacheScore.Heading = Resources.Title;
             Reset();
         }
 
@@ -329,7 +330,7 @@ namespace App.Views
                 var selected = (items == null) ? null : items.Where(item => item.Label == nameParts[0]).FirstOrDefault();
                 if (selected == null)
                 {
-                    Platform.ShowToast(Resources.MsgEntryNotFound, false);
+                    Platform.PostToastToMainThread(Resources.MsgEntryNotFound, false);
                     return (false);
                 }
                 step++;
@@ -446,7 +447,7 @@ namespace App.Views
         {
             if (_cacheScore.Name == null)
             {
-                Platform.ShowToast(Resources.MsgNoScore, false);
+                Platform.PostToastToMainThread(Resources.MsgNoScore, false);
                 return (false);
             }
 
@@ -528,7 +529,7 @@ namespace App.Views
                     {
                         var pathname = Path.Combine(folder,
                             _cacheScore.Name + StringResources.Lookup(31894) + entry.Label + StringResources.Lookup(31892));
-                        using (var source = await Platform.OpenFileAsync(entry.Suffix()))
+                        using (var source = await Platform.OpenStreamAsync(entry.Suffix()))
                         using (var target = File.Create(pathname))
                         {
                             source.CopyTo(target);
@@ -611,7 +612,7 @@ namespace App.Views
             }
             catch (FeatureNotEnabledException)
             {
-                Platform.ShowToast(Resources.MsgNoEmail, true);
+                Platform.PostToastToMainThread(Resources.MsgNoEmail, true);
                 success = false;
             }
             catch (Exception ex)
@@ -701,7 +702,7 @@ namespace App.Views
         {
             if (_cacheScore.Name == null)
             {
-                Platform.ShowToast(Resources.MsgNoScore, false);
+                Platform.PostToastToMainThread(Resources.MsgNoScore, false);
                 return (false);
             }
             try
@@ -736,7 +737,7 @@ namespace App.Views
                     // characters. The toast reports how many characters are over the limit.
                     if (query.Length > 1024)
                     {
-                        Platform.ShowToast(string.Format(StringResources.Lookup(32085), query.Length - 1024), true);
+                        Platform.PostToastToMainThread(string.Format(StringResources.Lookup(32085), query.Length - 1024), true);
                         return (false);
                     }
                     var opened = await Browser.OpenAsync(
@@ -756,7 +757,7 @@ namespace App.Views
             }
             catch (FeatureNotEnabledException)
             {
-                Platform.ShowToast(Resources.MsgNoBrowser, true);
+                Platform.PostToastToMainThread(Resources.MsgNoBrowser, true);
             }
             catch (Exception ex)
             {
@@ -808,7 +809,7 @@ namespace App.Views
         {
             if (!await CheckCameraPermissionsAsync())
             {
-                Platform.ShowToast(Resources.MsgCameraPermission, true);
+                Platform.PostToastToMainThread(Resources.MsgCameraPermission, true);
                 return (null);
             }
 
@@ -824,7 +825,7 @@ namespace App.Views
                 imageDate.ToString(StringResources.Lookup(32030), CultureInfo.CurrentCulture);
             ErrorReporter.ReportDiagnostics(StringResources.Lookup(32001), 99, false);
 
-            return (await Platform.SavePhotoAsync(result, Resources.Title, filenameStub, dateStamp,
+            return (await Platform.SavePhotoWithOverlayAsync(result, Resources.Title, filenameStub, dateStamp,
                 entry.Label, FormatScore(entry), entry.Prefix()));
         }
     }

@@ -31,479 +31,486 @@ namespace BullseyeMatch {
             return resourceCulture;
         }
         
-        internal static string TextResource001() {
+        /// <summary>
+        ///  Looks up a localized string by its resource name.
+        /// </summary>
+        internal static string GetString(string name) {
+            return GetResourceManager().GetString(name, resourceCulture);
+        }
+        
+        internal static string ActCancel { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25441), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource002() {
+        internal static string ActChangeRound { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25464), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource003() {
+        internal static string ActClear { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25418), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource004() {
+        internal static string ActEmail { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25413), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource005() {
+        internal static string ActKeep { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25426), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource006() {
+        internal static string ActNew { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25388), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource007() {
+        internal static string ActOk { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25393), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource008() {
+        internal static string ActSetRound { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25345), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource009() {
+        internal static string ActUpload { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25577), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource010() {
+        internal static string AlertsText { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25571), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource011() {
+        internal static string ButtonHint { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25596), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource012() {
+        internal static string Category { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25544), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource013() {
+        internal static string ChooseTarget { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25562), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource014() {
+        internal static string Comment { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25554), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource015() {
+        internal static string Congratulations { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25514), resourceCulture);
-        }
+        } }
         
-        internal static byte[] BinaryResource016() {
+        internal static byte[] uol() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(25511), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource017() {
+        internal static string ConnectionErrorText() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25529), resourceCulture);
         }
         
-        internal static string TextResource018() {
+        internal static string Date { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25525), resourceCulture);
-        }
+        } }
         
-        internal static byte[] BinaryResource019() {
+        internal static byte[] uof() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(25496), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource020() {
+        internal static byte[] uov() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(25491), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource021() {
+        internal static byte[] uow() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(25495), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource022() {
+        internal static byte[] uns() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(25707), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource023() {
+        internal static byte[] unt() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(25698), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource024() {
+        internal static byte[] umv() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(25702), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource025() {
+        internal static byte[] upg() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(25722), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource026() {
+        internal static byte[] upf() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(25713), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource027() {
+        internal static string DisplaySectionTitle { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25675), resourceCulture);
-        }
+        } }
         
-        internal static byte[] BinaryResource028() {
+        internal static byte[] umu() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(25693), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource029() {
+        internal static string DurationHint { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25685), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource030() {
+        internal static string End { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25646), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource031() {
+        internal static string EndPlus { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25658), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource032() {
+        internal static string EntryLabelR() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25602), resourceCulture);
         }
         
-        internal static string TextResource033() {
+        internal static string EntryLabelS() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25625), resourceCulture);
         }
         
-        internal static string TextResource034() {
+        internal static string EntryLabelT() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25628), resourceCulture);
         }
         
-        internal static string TextResource035() {
+        internal static string ErrCamera { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25832), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource036() {
+        internal static string ErrMail { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25826), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource037() {
+        internal static string ErrSaveFile { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25854), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource038() {
+        internal static string ErrUpload { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25806), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource039() {
+        internal static string FifthLabelText { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25808), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource040() {
+        internal static string FirstLabelText { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25760), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource041() {
+        internal static string FooterHint { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25782), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource042() {
+        internal static string FooterLabelText { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25730), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource043() {
+        internal static string GameSectionTitle { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25745), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource044() {
+        internal static string GetBonusName() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25966), resourceCulture);
         }
         
-        internal static string TextResource045() {
+        internal static string GetExtraName() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25980), resourceCulture);
         }
         
-        internal static string TextResource046() {
+        internal static string GetGameOverText() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25922), resourceCulture);
         }
         
-        internal static string TextResource047() {
+        internal static string GetStatusText() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25949), resourceCulture);
         }
         
-        internal static string TextResource048() {
+        internal static string GetTitle() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25902), resourceCulture);
         }
         
-        internal static string TextResource049() {
+        internal static string HintScore { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25907), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource050() {
+        internal static string HintScoreWithOffset { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25869), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource051() {
+        internal static string ImageLabelR() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25887), resourceCulture);
         }
         
-        internal static string TextResource052() {
+        internal static string ImageLabelS() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26091), resourceCulture);
         }
         
-        internal static string TextResource053() {
+        internal static string ImageLabelT() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26086), resourceCulture);
         }
         
-        internal static string TextResource054() {
+        internal static string IntervalHint { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26108), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource055() {
+        internal static string IntervalPickerHint { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26059), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource056() {
+        internal static string ItSoNear { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26050), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource057() {
+        internal static string MailExplanation { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26073), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource058() {
+        internal static string MailExplanation2 { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26071), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource059() {
+        internal static string MailFooter { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26031), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource060() {
+        internal static string MailImageFiles { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26021), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource061() {
+        internal static string MenuTitle { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26034), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource062() {
+        internal static string MsgCameraPermission { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(25998), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource063() {
+        internal static string MsgClearScore { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26010), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource064() {
+        internal static string MsgEntryNotFound { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26006), resourceCulture);
-        }
+        } }
         
-        internal static byte[] BinaryResource065() {
+        internal static byte[] uos() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26211), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource066() {
+        internal static string MsgNoBrowser { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26213), resourceCulture);
-        }
+        } }
         
-        internal static byte[] BinaryResource067() {
+        internal static byte[] uor() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26226), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource068() {
+        internal static byte[] unw() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26202), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource069() {
+        internal static string MsgNoEmail { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26194), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource070() {
+        internal static string MsgNoScore { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26196), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource071() {
+        internal static string MsgRound { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26146), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource072() {
+        internal static string MsgRoundHint { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26172), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource073() {
+        internal static string MsgScore { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26113), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource074() {
+        internal static string MsgShareImages { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26133), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource075() {
+        internal static string MsgShareImagesHint { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26360), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource076() {
+        internal static string NextRound { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26316), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource077() {
+        internal static string one_chữ() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26327), resourceCulture);
         }
         
-        internal static string TextResource078() {
+        internal static string PageTitle { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26299), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource079() {
+        internal static string PickerHint { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26248), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource080() {
+        internal static string PlayAgain { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26243), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource081() {
+        internal static string PrimaryToggleHint { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26264), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource082() {
+        internal static string Round { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26269), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource083() {
+        internal static string Score { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26263), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource084() {
+        internal static string SecondaryToggleHint { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26472), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource085() {
+        internal static string SecondLabelText { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26477), resourceCulture);
-        }
+        } }
         
-        internal static byte[] BinaryResource086() {
+        internal static byte[] unv() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26480), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource087() {
+        internal static byte[] unu() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26442), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource088() {
+        internal static string Session { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26459), resourceCulture);
-        }
+        } }
         
-        internal static byte[] BinaryResource089() {
+        internal static byte[] uno() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26411), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource090() {
+        internal static string StartGame { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26427), resourceCulture);
-        }
+        } }
         
-        internal static byte[] BinaryResource091() {
+        internal static byte[] unq() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26429), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource092() {
+        internal static byte[] uoi() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26379), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource093() {
+        internal static byte[] ums() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26369), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource094() {
+        internal static byte[] ulf() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26601), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource095() {
+        internal static byte[] ulh() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26623), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource096() {
+        internal static string StartPlus { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26572), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource097() {
+        internal static string StatusLabelText { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26589), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource098() {
+        internal static string TapAnywhere { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26583), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource099() {
+        internal static string TapHere { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26533), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource100() {
+        internal static string Target { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26558), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource101() {
+        internal static string Time { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26548), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource102() {
+        internal static string Title { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26502), resourceCulture);
-        }
+        } }
         
-        internal static string TextResource103() {
+        internal static string Total { get {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26526), resourceCulture);
-        }
+        } }
         
-        internal static byte[] BinaryResource104() {
+        internal static byte[] uox() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(26517), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource105() {
+        internal static string uks() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30840), resourceCulture);
         }
         
-        internal static string TextResource106() {
+        internal static string umh() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30838), resourceCulture);
         }
         
-        internal static byte[] BinaryResource107() {
+        internal static byte[] unn() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(30792), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource108() {
+        internal static string umi() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30791), resourceCulture);
         }
         
-        internal static string TextResource109() {
+        internal static string umj() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30803), resourceCulture);
         }
         
-        internal static byte[] BinaryResource110() {
+        internal static byte[] DefaultImage() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(30806), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static string TextResource111() {
+        internal static string ung() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30766), resourceCulture);
         }
         
-        internal static string TextResource112() {
+        internal static string ung_chữ() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30783), resourceCulture);
         }
         
-        internal static string TextResource113() {
+        internal static string unl() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30728), resourceCulture);
         }
         
@@ -515,12 +522,12 @@ namespace BullseyeMatch {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30955), resourceCulture);
         }
         
-        internal static byte[] BinaryResource116() {
+        internal static byte[] HitImage() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(30944), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource117() {
+        internal static byte[] MissImage() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(30925), resourceCulture);
             return ((byte[])(obj));
         }
@@ -533,17 +540,17 @@ namespace BullseyeMatch {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30888), resourceCulture);
         }
         
-        internal static byte[] BinaryResource120() {
+        internal static byte[] SmallImage() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(30882), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource121() {
+        internal static byte[] LargeImage() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(30904), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource122() {
+        internal static byte[] TopImage() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(30902), resourceCulture);
             return ((byte[])(obj));
         }
@@ -552,12 +559,12 @@ namespace BullseyeMatch {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30856), resourceCulture);
         }
         
-        internal static byte[] BinaryResource124() {
+        internal static byte[] BottomImage() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(30850), resourceCulture);
             return ((byte[])(obj));
         }
         
-        internal static byte[] BinaryResource125() {
+        internal static byte[] CounterImage() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(30852), resourceCulture);
             return ((byte[])(obj));
         }
@@ -578,7 +585,7 @@ namespace BullseyeMatch {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(31054), resourceCulture);
         }
         
-        internal static byte[] BinaryResource130() {
+        internal static byte[] PlayerImage() {
             object obj = GetResourceManager().GetObject(global::App.Views.StringResources.Lookup(31064), resourceCulture);
             return ((byte[])(obj));
         }
