@@ -41,13 +41,22 @@ namespace App.Views
 		Label captionLabel;
 		readonly SupportReporter pageService = new SupportReporter ();
 
+		static GamePage ()
+		{
+			platformService = DependencyService.Get<IPlatformService> ();
+			animationNames = new[] { StringResources.Lookup (27406), StringResources.Lookup (27411), StringResources.Lookup (27415), StringResources.Lookup (27627) };
+			labelTexts = new[] { StringResources.Lookup (27631), StringResources.Lookup (27629), StringResources.Lookup (27619) };
+			// No button text of mode -3 is known to the code, so that mode shows no buttons.
+			extraLabels = new string[0];
+		}
+
 		internal GamePage ()
 		{
 			InitializeComponent ();
 			UpdateState ();
 			MessagingCenter.Subscribe<object> (this, StringResources.Lookup (27488), HandleSignal);
 			MessagingCenter.Subscribe<object> (this, StringResources.Lookup (27513), OnSignal);
-			MessagingCenter.Subscribe<string> (this, StringResources.Lookup (27504), PostMessage);
+			MessagingCenter.Subscribe<string> (this, StringResources.Lookup (27504), HandleMessage);
 			if (Device.RuntimePlatform == StringResources.Lookup (27470)) {
 				Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SetUseSafeArea (this, true);
 				Xamarin.Forms.PlatformConfiguration.iOSSpecific.NavigationPage.SetPrefersLargeTitles (this, false);
@@ -208,6 +217,173 @@ namespace App.Views
 			messageLabel.Text = BullseyeMatch.Resources.GetGameOverText ();
 			ConnectionIndicator.SetBusy (1, true);
 			AnimateIntro ();
+		}
+
+		void AnimateIntro ()
+		{
+			PopulateButtons (labelTexts);
+			score = SettingsPage.GetDurationPreference (StringResources.Lookup (27616));
+			headerLabel.Text = string.Format (StringResources.Lookup (27646), score / 10, score % 10 / 5 * 5);
+			ApplyTheme (0, Color.DarkGreen, Color.Gold);
+		}
+
+		void StartNewRound ()
+		{
+			// Mode -3 keeps the last duration; its badge tells whether the header still shows
+			// the round's opening text or the time of a run.
+			selectedIndex = -3;
+			PopulateButtons (extraLabels);
+			headerLabel.Text = StringResources.Lookup (27684);
+			messageLabel.Text = null;
+			ApplyTheme (0, Color.DarkGreen, Color.Gold);
+		}
+
+		/// <summary>
+		/// Selects the stage of a button: slow-fire entries (S) run for the time limit, the others
+		/// for the speed setting, both in tenths of a second.
+		/// </summary>
+		void PlayFeedbackAsync (Button button)
+		{
+			lastActivityTicks = DateTime.Now.Ticks;
+			selectedIndex = buttonStack.Children.IndexOf (button);
+			HighlightButton (button);
+			score = SettingsPage.GetDurationPreference (StringResources.Lookup (TargetAssets.GetCurrentEntries ()[selectedIndex][0] == 'S' ? 27616 : 27440));
+			headerLabel.Text = string.Format (StringResources.Lookup (27646), score / 10, score % 10 / 5 * 5);
+			messageLabel.Text = TargetAssets.GetEntryImageLabel (selectedIndex);
+			ApplyTheme (0, Color.DarkGreen, Color.Gold);
+		}
+
+		/// <summary>
+		/// A tap on the play area starts a timed run of the current selection, stops a run that
+		/// is going, and after a run makes the page ready again.
+		/// </summary>
+		void OnRefreshTick (object sender, EventArgs e)
+		{
+			lastActivityTicks = DateTime.Now.Ticks;
+			if (StateGate.ComputeFlag ()) {
+				StateGate.Reset ();
+				ApplyTheme (0, Color.DarkGreen, Color.Gold);
+			} else if (!StateGate.IsIdle () || !StateGate.TryStart ()) {
+				// A string in progress is left first; FlushQuietly cuts the cue that plays, and
+				// the gate then drops the run's remaining writes.
+				StateGate.TryEnter (false);
+				if (StateGate.TryComplete ())
+					Task.Run (() => AssetStore.FlushQuietly ());
+			} else {
+				int index = selectedIndex, duration = score * 100;
+				int delay = SettingsPage.GetDurationPreference (StringResources.Lookup (27394)) * 100;
+				var watch = stopwatch = Stopwatch.StartNew ();
+				Device.StartTimer (TimeSpan.FromSeconds (1), () => {
+					headerLabel.Text = string.Format (StringResources.Lookup (27646), elapsedSeconds = (int)watch.Elapsed.TotalSeconds, 0);
+					return watch.IsRunning;
+				});
+				ApplyTheme (1, Color.DarkRed, Color.White);
+				Task.Run (() => {
+					try {
+						platformService.MuteNotifications ();
+						AssetStore.SetDeviceMode (true);
+						// The stage's call, then the level's wait (0, or at least 3 s) before the start signal.
+						var cue = AssetStore.SelectBlobByName (index) ?? AssetStore.EmbeddedBlob17;
+						if (delay > 0)
+							AssetStore.ThrottleWrite (cue, delay);
+						else
+							AssetStore.WriteIfAllowed (cue);
+						cue = AssetStore.SelectSecondaryBlobByName (index);
+						if (cue != null)
+							AssetStore.WriteIfAllowed (cue);
+						if (StateGate.TryEnter (true)) {
+							Device.BeginInvokeOnMainThread (() => ApplyTheme (2, Color.ForestGreen, Color.White));
+							AssetStore.ThrottleWrite (AssetStore.SelectBlobByIndex (), duration);
+							// TryStart also takes 0 to 2, so IsCompleted confirms it moved 4 to 5.
+							if (StateGate.TryFinish () && StateGate.TryStart () && StateGate.IsCompleted ())
+								AssetStore.WriteIfAllowed (AssetStore.SelectBlobByIndex ());
+						}
+						StateGate.TryComplete ();
+					} catch (Exception ex) {
+						StateGate.MarkFaulted ();
+						ErrorReporter.ReportException (this, ex);
+					} finally {
+						watch.Stop ();
+						AssetStore.SetDeviceMode (false);
+						platformService.RestoreNotifications ();
+						Device.BeginInvokeOnMainThread (() => ApplyTheme (3, Color.DarkRed, Color.Gold));
+					}
+				});
+			}
+		}
+
+		void OnStartPressed (object sender, EventArgs e)
+		{
+			// Steps through the modes: stages, summary (-1), game over (-2), new round (-3).
+			if (!StateGate.IsIdle ())
+				return;
+			if (selectedIndex >= 0)
+				ShowRoundSummary ();
+			else if (selectedIndex == -1)
+				ShowGameOverScreen ();
+			else if (selectedIndex == -2)
+				StartNewRound ();
+			else
+				ShowNextQuestion ();
+		}
+
+		async void OnRefreshAsync (object sender, EventArgs e)
+		{
+			// The gate stays busy while the page is open; OnModalPopped resets it.
+			if (!StateGate.TryBegin ())
+				return;
+			headerStack.Opacity = 0.5;
+			await Navigation.PushModalAsync (new NavigationPage (new SettingsPage ()));
+		}
+
+		async void OnResumeAsync (object sender, EventArgs e)
+		{
+			if (!StateGate.TryBegin ())
+				return;
+			headerStack.Opacity = 0.5;
+			await Navigation.PushModalAsync (new NavigationPage (new MatchPage (pageService)));
+		}
+
+		async void OnStartupAsync (object sender, EventArgs e)
+		{
+			if (!StateGate.TryBegin ())
+				return;
+			await pageService.ShowEntryMenuAsync (this, false);
+			StateGate.Reset ();
+		}
+
+		void OnPageHidden (object sender, EventArgs e)
+		{
+			ConnectionIndicator.Refresh (3);
+		}
+
+		void HandleSignal (object sender)
+		{
+			// Going to sleep stops a run, so the phone's notifications come back.
+			if (StateGate.ReadFlagState ())
+				OnRefreshTick (null, null);
+		}
+
+		void OnSignal (object sender)
+		{
+			lastActivityTicks = DateTime.Now.Ticks;
+		}
+
+		void OnPollSignal (object sender)
+		{
+			ConnectionIndicator.SetBusy (1, true);
+		}
+
+		void ReleaseWakeLock ()
+		{
+			AssetStore.SetDeviceMode (false);
+		}
+
+		bool EnableKeepScreenOn ()
+		{
+			// The screen stays on during a run and for ten minutes after the last tap.
+			DeviceDisplay.KeepScreenOn = !StateGate.IsIdle () || DateTime.Now.Ticks - lastActivityTicks < TimeSpan.TicksPerMinute * 10;
+			return true;
 		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.Content;
@@ -468,6 +469,21 @@ namespace App.Views
         {
             Xamarin.Essentials.MainThread.BeginInvokeOnMainThread(() =>
                 Android.Widget.Toast.MakeText(Platform.AppContext, message, isLong ? Android.Widget.ToastLength.Long : Android.Widget.ToastLength.Short)?.Show());
+        }
+
+        /// <summary>
+        /// Offers the named image files on the share sheet; SupportReporter keeps them in the cache
+        /// folder named like the title.
+        /// </summary>
+        public void ShareFiles(string title, string[] fileNames)
+        {
+            string folder = Path.Combine(FileSystem.CacheDirectory, title);
+
+            Share.RequestAsync(new ShareMultipleFilesRequest
+            {
+                Title = title,
+                Files = fileNames.Select(name => new ShareFile(Path.Combine(folder, name))).ToList(),
+            });
         }
 
         public void HandlePermissionResult(string permission, string[] results)

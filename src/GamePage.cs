@@ -162,7 +162,7 @@ namespace App.Views
 		{
 			// With no answer selected, a neutral grey replaces the colour, but only when the gate
 			// can be entered.
-			if (selectedIndex == -1 && StateGate.TryEnter())
+			if (selectedIndex == -1 && StateGate.ReadFlagState())
 			{
 				color = Color.FromRgb(51, 51, 51);
 			}

@@ -342,6 +342,43 @@ namespace App.Views
             Content = headerStack;
         }
 
+        /// <summary>
+        /// The XAML path: loads the page from its XAML and looks up each named element.
+        /// </summary>
+        private void InitializeControls()
+        {
+            Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(GamePage));
+            headerStack = this.FindByName<StackLayout>(StringResources.Lookup(27846));
+            bottomBar = this.FindByName<StackLayout>(StringResources.Lookup(27871));
+            helpButton = this.FindByName<ImageButton>(StringResources.Lookup(27863));
+            statusLabel = this.FindByName<Label>(StringResources.Lookup(27822));
+            backButton = this.FindByName<ImageButton>(StringResources.Lookup(27812));
+            shareButton = this.FindByName<ImageButton>(StringResources.Lookup(27826));
+            menuButton = this.FindByName<ImageButton>(StringResources.Lookup(27791));
+            answerGrid = this.FindByName<Grid>(StringResources.Lookup(27782));
+            titleLabel = this.FindByName<Label>(StringResources.Lookup(27794));
+            answerPanel = this.FindByName<SquareFrame>(StringResources.Lookup(27797));
+            avatarFrame = this.FindByName<SquareFrame>(StringResources.Lookup(28002));
+            headerLabel = this.FindByName<Label>(StringResources.Lookup(28030));
+            cardImage = this.FindByName<Image>(StringResources.Lookup(27982));
+            contentStack = this.FindByName<StackLayout>(StringResources.Lookup(27994));
+            badgeImage = this.FindByName<Image>(StringResources.Lookup(27988));
+            badgeLabel = this.FindByName<Label>(StringResources.Lookup(27941));
+            scoreLabel = this.FindByName<Label>(StringResources.Lookup(27952));
+            detailLabel = this.FindByName<Label>(StringResources.Lookup(27905));
+            footerLabel = this.FindByName<Label>(StringResources.Lookup(27921));
+            detailStack = this.FindByName<StackLayout>(StringResources.Lookup(28130));
+            leftIcon = this.FindByName<Image>(StringResources.Lookup(28156));
+            iconImage = this.FindByName<Image>(StringResources.Lookup(28110));
+            actionStack = this.FindByName<StackLayout>(StringResources.Lookup(28126));
+            messageLabel = this.FindByName<Label>(StringResources.Lookup(28072));
+            overlayStack = this.FindByName<StackLayout>(StringResources.Lookup(28090));
+            hintLabel = this.FindByName<Label>(StringResources.Lookup(28084));
+            contentScroll = this.FindByName<ScrollView>(StringResources.Lookup(28033));
+            buttonStack = this.FindByName<StackLayout>(StringResources.Lookup(28061));
+            captionLabel = this.FindByName<Label>(StringResources.Lookup(28264));
+        }
+
         private static void RegisterName(INameScope nameScope, string name, Element element)
         {
             nameScope.RegisterName(name, element);

@@ -3,16 +3,146 @@ using Microsoft.AppCenter.Crashes;
 using System;
 using System.Net.Http;
 using System.Text;
+using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Microsoft.AppCenter.Analytics;
+using DeviceInfo = Xamarin.Essentials.DeviceInfo;
 
 namespace App.Views
 {
     public partial class SettingsPage : ContentPage
     {
+        /// <summary>Set once the server check has reached the server.</summary>
+        bool isInitialized;
+
         #region Methods.
+
+        public static int GetDurationPreference(string key) => Preferences.Get(key, 0);
+
+        public static bool GetBoolPreference(string key) => Preferences.Get(key, false);
+
+        public static string GetStringPreference(string key) => Preferences.Get(key, null);
+
+        public static void LoadPreferenceDefaults()
+        {
+            StoreDefaults(false);
+        }
+
+        /// <summary>
+        /// Stores the default of each preference the app reads, keeping a stored value unless
+        /// reset. The speed runs from 10 to 200 in steps of 5; every other number starts at 0 and
+        /// every flag off. The server and upload addresses and the round name have no default.
+        /// </summary>
+        static void StoreDefaults(bool reset)
+        {
+            foreach (int id in new[] { 27440, 27638, 29824 })
+                Preferences.Set(StringResources.Lookup(id), reset ? 100 : Preferences.Get(StringResources.Lookup(id), 100));
+            foreach (int id in new[] { 27385, 27394, 27657, 27715, 27729, 27743, 29840, 29985, 29998, 30021, 30026, 30033, 30073, 31794, 31882, 32008 })
+                Preferences.Set(StringResources.Lookup(id), reset ? 0 : Preferences.Get(StringResources.Lookup(id), 0));
+            foreach (string key in new[] { StringResources.Lookup(27722), StringResources.Lookup(29960), StringResources.Lookup(30003), StringResources.Lookup(32422), StringResources.Lookup(32447), Constants.KeyIsSilenced })
+                Preferences.Set(key, !reset && Preferences.Get(key, false));
+        }
+
+        /// <summary>
+        /// The preference each choice grid sets: target set, stage, report category and connection
+        /// indicator, each stored as the chosen button's column.
+        /// </summary>
+        string ChoiceKey(Element grid)
+        {
+            return StringResources.Lookup(grid == intervalGrid ? 27729 : grid == buttonGrid ? 27743 : grid == pickerGrid ? 31882 : 27715);
+        }
+
+        async void SaveChoice(Button button)
+        {
+            Preferences.Set(ChoiceKey(button.Parent), Grid.GetColumn(button));
+            await LoadPreferencesAsync();
+        }
+
+        /// <summary>
+        /// The duration picker sets the cue and the interval picker the upload mode, each stored
+        /// as the picker's index.
+        /// </summary>
+        async void SavePickerSelection()
+        {
+            Preferences.Set(StringResources.Lookup(27385), durationPicker.SelectedIndex);
+            Preferences.Set(StringResources.Lookup(31794), intervalPicker.SelectedIndex);
+            // Loading again asks for the upload server when upload was turned on without one.
+            await LoadPreferencesAsync();
+        }
+
+        /// <summary>
+        /// Shows the stored values; true unless upload is on and no server name was given, which
+        /// turns upload off again.
+        /// </summary>
+        async Task<bool> FetchStatusAsync()
+        {
+            foreach (var grid in new[] { intervalGrid, buttonGrid, pickerGrid, footerGrid })
+                foreach (Button button in grid.Children)
+                    button.BackgroundColor = Grid.GetColumn(button) == GetDurationPreference(ChoiceKey(grid)) ? Color.Gold : Color.LightGray;
+            durationPicker.SelectedIndex = GetDurationPreference(StringResources.Lookup(27385));
+            intervalPicker.SelectedIndex = GetDurationPreference(StringResources.Lookup(31794));
+            primaryToggle.IsToggled = GetBoolPreference(StringResources.Lookup(32422));
+            secondaryToggle.IsToggled = GetBoolPreference(Constants.KeyIsSilenced);
+            if (intervalPicker.SelectedIndex < 1 || await ValidateReminderAsync())
+                return true;
+            intervalPicker.SelectedIndex = 0;
+            return false;
+        }
+
+        /// <summary>
+        /// Asks for the name of the upload server, titled like the upload picker's row, unless one
+        /// is stored; true when there is one.
+        /// </summary>
+        async Task<bool> PromptServerNameAsync()
+        {
+            if (!string.IsNullOrEmpty(GetStringPreference(StringResources.Lookup(31755))))
+                return true;
+            string name = await DisplayPromptAsync(StringResources.Lookup(29168), BullseyeMatch.Resources.IntervalPickerHint, BullseyeMatch.Resources.ActOk, BullseyeMatch.Resources.ActCancel);
+            if (string.IsNullOrEmpty(name))
+                return false;
+            Preferences.Set(StringResources.Lookup(31755), name);
+            return true;
+        }
+
+        /// <summary>
+        /// Silencing needs notification policy access: held already, or answered later through
+        /// the callback once the user leaves the system's settings screen.
+        /// </summary>
+        async void ToggleSilence(bool silence)
+        {
+            var answer = new TaskCompletionSource<bool>();
+            if (!silence || DependencyService.Get<IPlatformService>().RequestPolicyAccess(answer.SetResult))
+                answer.TrySetResult(silence);
+            silence = await answer.Task;
+            Preferences.Set(Constants.KeyIsSilenced, silence);
+            // Turning the switch back off after a refusal stores false once more.
+            secondaryToggle.IsToggled = silence;
+        }
+
+        async void ResetToDefaults()
+        {
+            if (!await DisplayAlert(null, BullseyeMatch.Resources.AlertsText, BullseyeMatch.Resources.ActOk, BullseyeMatch.Resources.ActCancel))
+                return;
+            StoreDefaults(true);
+            await LoadPreferencesAsync();
+        }
+
+        /// <summary>
+        /// The follow-up of the flag OnDarkModeClicked flips: turning it on plays the cue once as
+        /// a sample; turning it off stays quiet.
+        /// </summary>
+        class BufferFlusher
+        {
+            internal bool IsLastChunk;
+
+            internal void FlushChunks()
+            {
+                if (!IsLastChunk)
+                    AssetStore.FlushQuietly();
+            }
+        }
 
         async void OpenLink(string alertMessage, string url)
         {

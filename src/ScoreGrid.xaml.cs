@@ -7,6 +7,7 @@ using Xamarin.Forms.Xaml;
 
 namespace App.Views
 {
+	[XamlCompilation (XamlCompilationOptions.Compile)]
 	public partial class ScoreGrid : StackLayout
 	{
 		Record scoreCard;

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -10,43 +9,24 @@ namespace App.Views
     {
         private void OnSyncClicked(object sender, EventArgs e)
         {
-            // Each handler builds its state machine by hand: the builder, page and state -1 must
-            // be set before Start, which runs it up to its first await.
-            SavePickerSelectionAsync machine = default;
-            machine.Builder = AsyncVoidMethodBuilder.Create();
-            machine.Page = this;
-            machine.State = -1;
-            machine.Builder.Start(ref machine);
+            // Each handler starts its async method, which runs up to its first await.
+            SavePickerSelection();
         }
 
         private Task<bool> LoadPreferencesAsync()
         {
-            FetchStatusAsync machine = default;
-            machine.Builder = AsyncTaskMethodBuilder<bool>.Create();
-            machine.Page = this;
-            machine.State = -1;
-            machine.Builder.Start(ref machine);
-            // Callers get the builder's task, which completes with the machine's boolean result.
-            return machine.Builder.Task;
+            // Callers get the method's task, which completes with its boolean result.
+            return FetchStatusAsync();
         }
 
         private void OnBackupClicked(object sender, EventArgs e)
         {
-            BackupMachine machine = default;
-            machine.builder = AsyncVoidMethodBuilder.Create();
-            machine.page = this;
-            machine.state = -1;
-            machine.builder.Start(ref machine);
+            SaveChoice(sender as Button);
         }
 
         private Task<bool> ValidateReminderAsync()
         {
-            NamePromptStateMachine machine = default;
-            machine.builder = AsyncTaskMethodBuilder<bool>.Create();
-            machine.page = this;
-            machine.state = -1;
-            machine.builder.Start(ref machine);
-            return machine.builder.Task;
+            return PromptServerNameAsync();
         }
 
         private void OnSwitchToggled(object sender, ToggledEventArgs e)
@@ -59,21 +39,12 @@ namespace App.Views
 
         private void OnReminderToggled(object sender, ToggledEventArgs e)
         {
-            ReminderToggleMachine machine = default;
-            machine.builder = AsyncVoidMethodBuilder.Create();
-            machine.args = e;
-            machine.page = this;
-            machine.state = -1;
-            machine.builder.Start(ref machine);
+            ToggleSilence(e.Value);
         }
 
         private void OnResetClicked(object sender, EventArgs e)
         {
-            EmptyAsyncStateMachine machine = default;
-            machine.Builder = AsyncVoidMethodBuilder.Create();
-            machine.page = this;
-            machine.state = -1;
-            machine.Builder.Start(ref machine);
+            ResetToDefaults();
         }
 
         private void OnDarkModeClicked(object sender, EventArgs e)
@@ -140,31 +111,17 @@ namespace App.Views
 
         private void SaveSettingsAsync()
         {
-            ConnectivityProbe machine = default;
-            machine.Builder = AsyncVoidMethodBuilder.Create();
-            machine.State = -1;
-            machine.Page = this;
-            machine.Builder.Start(ref machine);
+            TestKommunikasjonAsync();
         }
 
         private void ShowMessage(string url = null, string alertMessage = null)
         {
-            LinkOpener machine = default;
-            machine.Builder = AsyncVoidMethodBuilder.Create();
-            machine.Page = this;
-            machine.Url = url;
-            machine.AlertMessage = alertMessage;
-            machine.State = -1;
-            machine.Builder.Start(ref machine);
+            OpenLink(alertMessage, url);
         }
 
         private void OnLogoutClicked(object sender, EventArgs e)
         {
-            FeedbackEmailComposer machine = default;
-            machine.Builder = AsyncVoidMethodBuilder.Create();
-            machine.Page = this;
-            machine.State = -1;
-            machine.Builder.Start(ref machine);
+            ContactDeveloper(sender, e);
         }
 
         private void OnBackClicked(object sender, EventArgs e)

@@ -14,6 +14,50 @@ namespace App.Views
 {	
 	public partial class SettingsPage : ContentPage
 	{
+		private ImageButton backButton;
+		private Grid intervalGrid, buttonGrid, pickerGrid, footerGrid;
+		private TableSection mainSection, displaySection, alertsSection;
+		private IndexPicker durationPicker, intervalPicker;
+		private ViewCell durationCell, secondaryCell, alertsCell;
+		private Switch primaryToggle, secondaryToggle;
+		private Image logoImage;
+		private Label firstLabel, secondLabel, statusLabel, footerLabel, fifthLabel;
+
+		public SettingsPage ()
+		{
+			BuildLayout ();
+			// The stored values are shown before the handlers are wired, so showing them stores
+			// nothing back.
+			LoadPreferencesAsync ();
+
+			backButton.Clicked += OnBackClicked;
+			foreach (var grid in new[] { intervalGrid, buttonGrid, pickerGrid, footerGrid })
+				foreach (Button button in grid.Children)
+					button.Clicked += OnBackupClicked;
+			durationPicker.SelectedIndexChanged += OnSyncClicked;
+			intervalPicker.SelectedIndexChanged += OnSyncClicked;
+			primaryToggle.Toggled += OnSwitchToggled;
+			secondaryToggle.Toggled += OnReminderToggled;
+			// Every option cell, built by OptionCell, toggles its hint; the alerts row offers the
+			// reset.
+			foreach (ViewCell cell in mainSection.Concat (displaySection))
+				cell.Tapped += OnCellTapped;
+			alertsCell.Tapped += OnResetClicked;
+
+			var links = new (View, EventHandler)[] {
+				(logoImage, OnDarkModeClicked), (firstLabel, OnDefaultTapped), (secondLabel, OnRateClicked),
+				(statusLabel, OnPrivacyClicked), (footerLabel, OnTermsClicked), (fifthLabel, OnLogoutClicked)
+			};
+			foreach (var (view, handler) in links) {
+				var tap = new TapGestureRecognizer ();
+				tap.Tapped += handler;
+				view.GestureRecognizers.Add (tap);
+			}
+
+			// The server check sets isInitialized, which the links with a message wait for.
+			SaveSettingsAsync ();
+		}
+
 		/// <summary>
 		/// Builds the whole page in code: a header row above a settings table of three sections,
 		/// all texts and most sizes taken from localized resources.
