@@ -32,15 +32,18 @@ namespace App.Views
 
         /// <summary>
         /// Stores the default of each preference the app reads, keeping a stored value unless
-        /// reset. The speed runs from 10 to 200 in steps of 5; every other number starts at 0 and
-        /// every flag off. The server and upload addresses and the round name have no default.
+        /// reset. The speed runs from 10 to 200 in steps of 5 and the time limit is one of 1800,
+        /// 3000 and 5999 (tenths of a second); every other number starts at 0 and every flag off.
+        /// The server and upload addresses and the round name have no default.
         /// </summary>
         static void StoreDefaults(bool reset)
         {
+            void Store(int id, int value) => Preferences.Set(StringResources.Lookup(id), reset ? value : Preferences.Get(StringResources.Lookup(id), value));
             foreach (int id in new[] { 27440, 27638, 29824 })
-                Preferences.Set(StringResources.Lookup(id), reset ? 100 : Preferences.Get(StringResources.Lookup(id), 100));
+                Store(id, 100);
+            Store(27616, 1800);
             foreach (int id in new[] { 27385, 27394, 27657, 27715, 27729, 27743, 29840, 29985, 29998, 30021, 30026, 30033, 30073, 31794, 31882, 32008 })
-                Preferences.Set(StringResources.Lookup(id), reset ? 0 : Preferences.Get(StringResources.Lookup(id), 0));
+                Store(id, 0);
             foreach (string key in new[] { StringResources.Lookup(27722), StringResources.Lookup(29960), StringResources.Lookup(30003), StringResources.Lookup(32422), StringResources.Lookup(32447), Constants.KeyIsSilenced })
                 Preferences.Set(key, !reset && Preferences.Get(key, false));
         }
