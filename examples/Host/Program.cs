@@ -1,4 +1,4 @@
-// Does Android's part: starts the launcher activity on the main thread, runs its lifecycle, and keeps the app running until standard input closes.
+// Does Android's part: starts the launcher activity on the main thread, runs its lifecycle, passes on launcher shortcut taps, and keeps the app running until standard input closes.
 using System;
 using System.Threading;
 using Android.OS;
@@ -14,8 +14,12 @@ main.Post(() =>
     activity.PerformResume();
 });
 
-while (Console.ReadLine() != null)
+// Each line read is the user's tap on the launcher shortcut with that id.
+for (string line; (line = Console.ReadLine()) != null;)
 {
+    var id = line.Trim();
+    if (id.Length > 0)
+        main.Post(() => Xamarin.Essentials.AppActions.Invoke(id));
 }
 
 // Leaving the app: the activity is paused and stopped before the process ends.
