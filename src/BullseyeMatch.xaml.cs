@@ -381,8 +381,10 @@ namespace App.Views
 
 		bool EnableKeepScreenOn ()
 		{
-			// The screen stays on during a run and for ten minutes after the last tap.
-			DeviceDisplay.KeepScreenOn = !StateGate.IsIdle () || DateTime.Now.Ticks - lastActivityTicks < TimeSpan.TicksPerMinute * 10;
+			// The screen stays on during a run and for ten minutes after the last tap; each tick
+			// also sends the poll message that UpdateState subscribes to.
+			MessagingCenter.Send (new object (), StringResources.Lookup (27718));
+			DeviceDisplay.KeepScreenOn = stopwatch?.IsRunning == true || DateTime.Now.Ticks - lastActivityTicks < TimeSpan.TicksPerMinute * 10;
 			return true;
 		}
 	}

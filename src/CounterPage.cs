@@ -24,7 +24,7 @@ namespace App.Views
 
 		internal void SetLeftText(string v)
 		{
-			integerPart.Text = v + ".0";
+			integerPart.Text = v;
 		}
 
 		internal int GetCount()

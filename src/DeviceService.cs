@@ -472,8 +472,8 @@ namespace App.Views
         }
 
         /// <summary>
-        /// Offers the named image files on the share sheet; SupportReporter keeps them in the cache
-        /// folder named like the title.
+        /// Offers the named files (photos and the CSV report) on the share sheet; SupportReporter
+        /// keeps them in the cache folder named like the title.
         /// </summary>
         public void ShareFiles(string title, string[] fileNames)
         {

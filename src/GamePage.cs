@@ -160,8 +160,8 @@ namespace App.Views
 
 		private void ApplyBorderColor(int index, Color color)
 		{
-			// With no answer selected, a neutral grey replaces the colour, but only when the gate
-			// can be entered.
+			// With no answer selected, a neutral grey replaces the colour, but only while a run is
+			// going or has faulted.
 			if (selectedIndex == -1 && StateGate.ReadFlagState())
 			{
 				color = Color.FromRgb(51, 51, 51);

@@ -64,13 +64,12 @@ namespace App.Views
         }
 
         /// <summary>
-        /// The duration picker sets the cue and the interval picker the upload mode, each stored
-        /// as the picker's index.
+        /// The duration picker sets the cue and the interval picker the upload mode, each storing
+        /// only its own index.
         /// </summary>
-        async void SavePickerSelection()
+        async void SavePickerSelection(Picker picker)
         {
-            Preferences.Set(StringResources.Lookup(27385), durationPicker.SelectedIndex);
-            Preferences.Set(StringResources.Lookup(31794), intervalPicker.SelectedIndex);
+            Preferences.Set(StringResources.Lookup(picker == durationPicker ? 27385 : 31794), picker.SelectedIndex);
             // Loading again asks for the upload server when upload was turned on without one.
             await LoadPreferencesAsync();
         }
@@ -133,8 +132,8 @@ namespace App.Views
         }
 
         /// <summary>
-        /// The follow-up of the flag OnDarkModeClicked flips: turning it on plays the cue once as
-        /// a sample; turning it off stays quiet.
+        /// The follow-up of the flag OnDarkModeClicked flips: turning it on plays the cue as a
+        /// sample (FlushQuietly writes it twice); turning it off stays quiet.
         /// </summary>
         class BufferFlusher
         {

@@ -10,7 +10,7 @@ namespace App.Views
         private void OnSyncClicked(object sender, EventArgs e)
         {
             // Each handler starts its async method, which runs up to its first await.
-            SavePickerSelection();
+            SavePickerSelection(sender as Picker);
         }
 
         private Task<bool> LoadPreferencesAsync()

@@ -707,6 +707,7 @@ namespace App.Views
             }
             try
             {
+                BuildReport();
                 var values = new Dictionary<string, string>();
                 values.Add(StringResources.Lookup(32095), _cacheScore.Heading);
                 values.Add(StringResources.Lookup(32093), _cacheScore.Name);

@@ -20,12 +20,6 @@ namespace Java.IO
     }
 }
 
-namespace Android
-{
-    // The namespace of the app's manifest; nothing of it is used here.
-    public static class Manifest { }
-}
-
 namespace Android.Runtime
 {
     public static class ResourceIdManager

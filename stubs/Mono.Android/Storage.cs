@@ -1,4 +1,4 @@
-// Stand-in for Android's media store (ContentResolver, ContentValues, MediaStore, Android.Net.Uri): items are files in the external storage folder, listed in an index file.
+// Stand-in for Android's media store (ContentResolver, ContentValues, MediaStore, Android.Net.Uri): items are files in the external storage folder, listed in an index file; and for Android.Provider.Settings, the names of the system's settings screens.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

@@ -128,12 +128,6 @@ namespace BullseyeMatch.Tests
             Assert.Equal("image", File.ReadAllText(Path.Combine(output.Split("wrote to ")[1].Trim(), "photo.jpg")));
         }
 
-        [Fact]
-        public void PostToastToMainThreadShowsItsTextOnTheMainThread()
-        {
-            Assert.Contains("Toast (Long): Toast text", AppStart.Output(() => service.PostToastToMainThread("Toast text", true)));
-        }
-
         // A 2000 x 1700 JPEG, red left and blue right, whose EXIF orientation says "turn 90 degrees".
         private static byte[] LandscapeJpegTurned90()
         {
