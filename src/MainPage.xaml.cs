@@ -81,8 +81,11 @@ namespace App.Views
         async Task<bool> FetchStatusAsync()
         {
             foreach (var grid in new[] { intervalGrid, buttonGrid, pickerGrid, footerGrid })
+            {
+                int chosen = GetDurationPreference(ChoiceKey(grid));
                 foreach (Button button in grid.Children)
-                    button.BackgroundColor = Grid.GetColumn(button) == GetDurationPreference(ChoiceKey(grid)) ? Color.Gold : Color.LightGray;
+                    button.BackgroundColor = Grid.GetColumn(button) == chosen ? Color.Gold : Color.LightGray;
+            }
             durationPicker.SelectedIndex = GetDurationPreference(StringResources.Lookup(27385));
             intervalPicker.SelectedIndex = GetDurationPreference(StringResources.Lookup(31794));
             primaryToggle.IsToggled = GetBoolPreference(StringResources.Lookup(32422));
