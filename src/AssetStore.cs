@@ -301,7 +301,7 @@ internal sealed class CompressedResourceSet : System.Resources.ResourceSet {
 }
 
 
-[Xamarin.Forms.ContentPropertyAttribute("Source")]
+[Xamarin.Forms.ContentPropertyAttribute("ResourceName")]
 public class ImageSourceExtension : Xamarin.Forms.Xaml.IMarkupExtension {
     private string resourceName;
 

@@ -102,7 +102,6 @@ namespace App.Views
         /// </summary>
         public void PlayPcm(byte[] bytes, int timeout = 0, int offset = 0)
         {
-            offset /= 64;
             // The track is sized to exactly the bytes written, so a static track holds the whole
             // clip; an empty or fully skipped buffer gives a size of zero.
             int bufferSize = bytes.Length - offset;
@@ -159,10 +158,10 @@ namespace App.Views
                         {
                             Monitor.Exit(lockObject);
                         }
+                        // Released on a timeout too, which disposing the wrapper alone would not do.
+                        audioTrack.Release();
                     }
                 }
-
-                audioTrack.Release();
             }
         }
 

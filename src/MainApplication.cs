@@ -78,10 +78,10 @@ namespace App.Views
       }
     }
     void HandleAppAction(object sender, Xamarin.Essentials.AppActionEventArgs e) {
-      // A replaced application instance removes the current one's handler and skips forwarding
-      // this action.
-      if (Xamarin.Forms.Application.Current != this && Xamarin.Forms.Application.Current is MainApplication current) {
-        Xamarin.Essentials.AppActions.OnAppAction-= current.HandleAppAction;
+      // A replaced application instance removes its own handler and leaves this action to the
+      // current one's.
+      if (Xamarin.Forms.Application.Current != this && Xamarin.Forms.Application.Current is MainApplication) {
+        Xamarin.Essentials.AppActions.OnAppAction-= HandleAppAction;
         return;
       }
       Xamarin.Forms.MessagingCenter.Send(e.AppAction.Id, StringResources.Lookup(27025));

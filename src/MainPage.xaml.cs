@@ -191,7 +191,15 @@ namespace App.Views
             stringBuilder.AppendLine(alertsSection.Title);
             // The built text fills the format placeholder of the localized message; the subject
             // starts with the section title.
-            await Email.ComposeAsync($"{alertsSection.Title} {BullseyeMatch.Resources.GetString("BugReport")}", string.Format(BullseyeMatch.Resources.GetString("EmailMessage"), stringBuilder), BullseyeMatch.Resources.GetString("EmailAddress"));
+            try
+            {
+                await Email.ComposeAsync($"{alertsSection.Title} {BullseyeMatch.Resources.GetString("BugReport")}", string.Format(BullseyeMatch.Resources.GetString("EmailMessage"), stringBuilder), BullseyeMatch.Resources.GetString("EmailAddress"));
+            }
+            catch (FeatureNotEnabledException)
+            {
+                // No mail app: told as the report's e-mail is.
+                DependencyService.Get<IPlatformService>().PostToastToMainThread(BullseyeMatch.Resources.MsgNoEmail, true);
+            }
         }
 
         /// <summary>

@@ -656,7 +656,7 @@ namespace App.Views
                     {
                         writer.Write(string.Format(StringResources.Lookup(31825), entry.Score,
                             entry.MissesMarkerA() ? string.Format(StringResources.Lookup(31790), entry.Offset) : StringResources.Lookup(31834),
-                            entry.Prefix()));
+                            EscapeCsv(entry.Prefix())));
                     }
                     writer.WriteLine(string.Empty);
 

@@ -131,10 +131,8 @@ namespace App.Views
         {
             string[] sResults = tResults[CurrentIndex];
             int i;
-            // The scan starts at index iValue, not 0, so a match is found only when the entry sits
-            // at or after the position equal to its own value; entries with a value lower than
-            // their index are never found and yield -1.
-            for (i = iValue; i < sResults.Length; i++)
+            // The first entry holding the value is found, wherever it sits; no entry gives -1.
+            for (i = 0; i < sResults.Length; i++)
             {
                 if (iValue == System.Convert.ToInt32(sResults[i].Split('/')[2]))
                     return i;
@@ -193,8 +191,7 @@ namespace App.Views
         public static string GetFullEntryLabel(int iValue)
         {
             string[] sResults = tResults[CurrentIndex];
-            // The lookup is by score value, not position, so it shares FindEntryIndex's rule about
-            // where the search starts.
+            // The lookup is by score value, not position.
             int idxEntry = FindEntryIndex(iValue);
             if (idxEntry < 0 || idxEntry >= sResults.Length)
                 return StringResources.Lookup(24737);

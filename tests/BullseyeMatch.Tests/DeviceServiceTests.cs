@@ -40,6 +40,11 @@ namespace BullseyeMatch.Tests
             service.PlayPcm(clip, 100);
             Assert.InRange(watch.ElapsedMilliseconds, 90, 500);
 
+            // The offset is in bytes: from the middle of the clip, 300 ms are left to play.
+            watch.Restart();
+            service.PlayPcm(clip, 0, clip.Length / 2);
+            Assert.InRange(watch.ElapsedMilliseconds, 290, 500);
+
             watch.Restart();
             new Thread(() =>
             {

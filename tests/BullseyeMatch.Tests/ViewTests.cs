@@ -36,6 +36,17 @@ public class ViewTests
     }
 
     [Fact]
+    public void ImageSourceExtensionTakesItsResourceNameAsXamlContent()
+    {
+        AppStart.EnsureStarted();
+        var xaml = "<Image xmlns=\"http://xamarin.com/schemas/2014/forms\" xmlns:local=\"clr-namespace:App.Views;assembly=BullseyeMatch.Android\" Source=\"{local:ImageSourceExtension photo}\" />";
+        // The name is set, so the image is looked up, and that stops at the hidden resource names.
+        var error = Xunit.Record.Exception(() => Xamarin.Forms.Xaml.Extensions.LoadFromXaml(new Image(), xaml));
+        Assert.IsType<System.TypeInitializationException>(error);
+        Assert.Contains(nameof(ImageSourceExtension.ProvideValue), error.StackTrace);
+    }
+
+    [Fact]
     public void SquareFrameMeasuresTheSmallerConstraint()
     {
         AppStart.EnsureStarted();
