@@ -5,22 +5,22 @@ namespace App.Views
   /// </summary>
   public class Bundle
   {
-    private string gdt;
-    private string gdu;
-    private Record[] gdv;
-    private string gdw;
-    private string gdx;
-    private string gdy;
+    private string name;
+    private string title;
+    private Record[] items;
+    private string tag;
+    private string note;
+    private string heading;
 
     public string Name
     {
       get
       {
-        return gdt;
+        return name;
       }
       set
       {
-        gdt = value;
+        name = value;
       }
     }
 
@@ -28,11 +28,11 @@ namespace App.Views
     {
       get
       {
-        return gdu;
+        return title;
       }
       set
       {
-        gdu = value;
+        title = value;
       }
     }
 
@@ -40,11 +40,11 @@ namespace App.Views
     {
       get
       {
-        return gdy;
+        return heading;
       }
       set
       {
-        gdy = value;
+        heading = value;
       }
     }
 
@@ -56,32 +56,32 @@ namespace App.Views
     {
       get
       {
-        return gdv;
+        return items;
       }
       set
       {
-        gdv = value;
+        items = value;
       }
     }
 
     internal string Tag()
     {
-      return gdw;
+      return tag;
     }
 
-    internal void Tag(string rby)
+    internal void Tag(string value)
     {
-      gdw = rby;
+      tag = value;
     }
 
     internal string Note()
     {
-      return gdx;
+      return note;
     }
 
-    internal void Note(string rby)
+    internal void Note(string value)
     {
-      gdx = rby;
+      note = value;
     }
   }
 }

@@ -4,22 +4,22 @@ namespace App.Views
 {
   public class Record
   {
-    private string wer;
-    private int wes;
-    private int wet;
-    private int[] weu;
-    private string wev;
-    private string wew;
+    private string label;
+    private int score;
+    private int offset;
+    private int[] values;
+    private string prefix;
+    private string suffix;
 
     public string Label
     {
       get
       {
-        return wer;
+        return label;
       }
       set
       {
-        wer = value;
+        label = value;
       }
     }
 
@@ -27,11 +27,11 @@ namespace App.Views
     {
       get
       {
-        return wes;
+        return score;
       }
       set
       {
-        wes = value;
+        score = value;
       }
     }
 
@@ -39,11 +39,11 @@ namespace App.Views
     {
       get
       {
-        return wet;
+        return offset;
       }
       set
       {
-        wet = value;
+        offset = value;
       }
     }
 
@@ -51,32 +51,32 @@ namespace App.Views
     {
       get
       {
-        return weu;
+        return values;
       }
       set
       {
-        weu = value;
+        values = value;
       }
     }
 
     internal string Prefix()
     {
-      return wev;
+      return prefix;
     }
 
-    internal void Prefix(string rby)
+    internal void Prefix(string value)
     {
-      wev = rby;
+      prefix = value;
     }
 
     internal string Suffix()
     {
-      return wew;
+      return suffix;
     }
 
-    internal void Suffix(string rby)
+    internal void Suffix(string value)
     {
-      wew = rby;
+      suffix = value;
     }
 
     internal int ComputeTotal()
@@ -140,9 +140,9 @@ namespace App.Views
     /// Maps a fixed set of codes to fixed negative scores; any other code, including zero, maps to
     /// -1.
     /// </summary>
-    internal static int Normalize(int rby)
+    internal static int Normalize(int code)
     {
-      switch (rby)
+      switch (code)
       {
         case 30:
           return -61;

@@ -117,7 +117,7 @@ namespace App.Views
                 {
                     if (compressed)
                     {
-                        StreamUtil.qrf(cryptoStream, result);
+                        StreamUtil.Decompress(cryptoStream, result);
                     }
                     else
                     {
@@ -127,7 +127,7 @@ namespace App.Views
             }
             else if (compressed)
             {
-                StreamUtil.qrf(source, result);
+                StreamUtil.Decompress(source, result);
             }
             else
             {
@@ -162,9 +162,9 @@ namespace App.Views
     {
         /// <summary>
         /// The decompression step of the hidden string table's decoder. The table's data is not
-        /// part of this source, and the mission asks for no working decoder, so this always throws.
+        /// part of this source, and no working decoder is written for it, so this always throws.
         /// </summary>
-        public static void qrf(System.IO.Stream source, System.IO.Stream destination)
+        public static void Decompress(System.IO.Stream source, System.IO.Stream destination)
         {
             throw new System.NotSupportedException();
         }
