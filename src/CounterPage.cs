@@ -70,8 +70,8 @@ namespace App.Views
 		}
 		internal int ScaleLeadingDigit(int units)
 		{
-			var asGolf = GetLeftText() == BullseyeMatch.Resources.ung_chữ();
-			if (asGolf || (GetLeftText() == BullseyeMatch.Resources.one_chữ()))
+			var isTen = GetLeftText() == BullseyeMatch.Resources.GetTenName();
+			if (isTen || (GetLeftText() == BullseyeMatch.Resources.GetOtherTenName()))
 				return 10 * units;
 			
 			// Only the first character is read, so a left text of "25" gives 2 * units; an empty
@@ -79,7 +79,7 @@ namespace App.Views
 			if (char.IsDigit(GetLeftText()[0]))
 				return (int)char.GetNumericValue(GetLeftText()[0]) * units;
 			
-			if (GetLeftText() == BullseyeMatch.Resources.ung())
+			if (GetLeftText() == BullseyeMatch.Resources.GetZeroName())
 				return 0;
 			return units;
 		}

@@ -24,7 +24,7 @@ namespace App.Views
             {
                 // DisplayAlert touches the UI, so it is marshalled to the main thread, since the
                 // caller may be on any thread.
-                Device.BeginInvokeOnMainThread(() => page.DisplayAlert(title, exception.Message, BullseyeMatch.Resources.unl()));
+                Device.BeginInvokeOnMainThread(() => page.DisplayAlert(title, exception.Message, BullseyeMatch.Resources.GetErrorAlertButton()));
             }
             else
             {

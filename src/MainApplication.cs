@@ -45,7 +45,7 @@ namespace App.Views
         BackgroundColor= backgroundColor,
         BarBackgroundColor= backgroundColor,
         BarTextColor= Xamarin.Forms.Color.White,
-        Title= BullseyeMatch.Resources.uks()
+        Title= BullseyeMatch.Resources.GetNavigationTitle()
       };
     }
     static void StartServices(string appSecret) {

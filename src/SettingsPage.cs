@@ -94,19 +94,19 @@ namespace App.Views
         private void OnRateClicked(object sender, EventArgs e)
         {
             ShowMessage(string.Empty,
-                BullseyeMatch.Resources.umh());
+                BullseyeMatch.Resources.GetRateMessage());
         }
 
         private void OnPrivacyClicked(object sender, EventArgs e)
         {
             ShowMessage(StringResources.Lookup(32434),
-                BullseyeMatch.Resources.umi());
+                BullseyeMatch.Resources.GetPrivacyMessage());
         }
 
         private void OnTermsClicked(object sender, EventArgs e)
         {
             ShowMessage(StringResources.Lookup(32395),
-                BullseyeMatch.Resources.umj());
+                BullseyeMatch.Resources.GetTermsMessage());
         }
 
         private void SaveSettingsAsync()

@@ -355,7 +355,7 @@ namespace BullseyeMatch {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26316), resourceCulture);
         } }
         
-        internal static string one_chữ() {
+        internal static string GetOtherTenName() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(26327), resourceCulture);
         }
         
@@ -476,11 +476,11 @@ namespace BullseyeMatch {
             return ((byte[])(obj));
         }
         
-        internal static string uks() {
+        internal static string GetNavigationTitle() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30840), resourceCulture);
         }
         
-        internal static string umh() {
+        internal static string GetRateMessage() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30838), resourceCulture);
         }
         
@@ -489,11 +489,11 @@ namespace BullseyeMatch {
             return ((byte[])(obj));
         }
         
-        internal static string umi() {
+        internal static string GetPrivacyMessage() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30791), resourceCulture);
         }
         
-        internal static string umj() {
+        internal static string GetTermsMessage() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30803), resourceCulture);
         }
         
@@ -502,15 +502,15 @@ namespace BullseyeMatch {
             return ((byte[])(obj));
         }
         
-        internal static string ung() {
+        internal static string GetZeroName() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30766), resourceCulture);
         }
         
-        internal static string ung_chữ() {
+        internal static string GetTenName() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30783), resourceCulture);
         }
         
-        internal static string unl() {
+        internal static string GetErrorAlertButton() {
             return GetResourceManager().GetString(global::App.Views.StringResources.Lookup(30728), resourceCulture);
         }
         
