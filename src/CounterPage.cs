@@ -8,12 +8,12 @@ namespace App.Views
 {
     public class CounterPage : Grid
     {
-        Label integerPart;
+        Label leftLabel;
         internal Label CountLabel, RightLabel;
 
 		internal string GetLeftText()
 		{
-			string v = integerPart.Text;
+			string v = leftLabel.Text;
 			if (v == null)
 				return null;
 			
@@ -24,49 +24,49 @@ namespace App.Views
 
 		internal void SetLeftText(string v)
 		{
-			integerPart.Text = v;
+			leftLabel.Text = v;
 		}
 
 		internal int GetCount()
 		{
-			return level;
+			return count;
 		}
 
 		internal void SetCount(int v)
 		{
 			// Zero shows as "0" and other values carry a sign, e.g. 3 gives "+3" and -2 gives
 			// "-2".
-			CountLabel.Text = string.Format("{0:+#;-#;0}", level = v);
+			CountLabel.Text = string.Format("{0:+#;-#;0}", count = v);
 		}
-		int level, maximumLevel = 10;
+		int count, maxCount = 10;
 
 		internal int GetMaxCount()
 		{
-			return maximumLevel;
+			return maxCount;
 		}
 
 		internal void SetMaxCount(int v)
 		{
-			maximumLevel = v;
+			maxCount = v;
 		}
-		Action statusChanged;
+		Action changeCallback;
 
 		internal Action GetChangeCallback()
 		{
-			return statusChanged;
+			return changeCallback;
 		}
 
 		internal void SetChangeCallback(Action v)
 		{
-			statusChanged = v;
+			changeCallback = v;
 		}
 
 		internal CounterPage()
 		{
 			InitializeComponent();
 
-			((Children[1] as Button)).Clicked += _MinusOnClicked;
-			((Children[3] as Button)).Clicked += _PlusOnClicked;
+			(Children[1] as Button).Clicked += OnMinusClicked;
+			(Children[3] as Button).Clicked += OnPlusClicked;
 		}
 		internal int ScaleLeadingDigit(int units)
 		{
@@ -84,30 +84,30 @@ namespace App.Views
 			return units;
 		}
 
-		void _MinusOnClicked(object s, EventArgs e)
+		void OnMinusClicked(object s, EventArgs e)
 		{
 			if (GetCount() > 0)
 			{
 				SetCount(GetCount() - 1);
 				
-				var h = GetChangeCallback();
-				if (h == null)
+				var callback = GetChangeCallback();
+				if (callback == null)
 					return;
-				h();
+				callback();
 			}
 		}
 
-		void _PlusOnClicked(object s, EventArgs e)
+		void OnPlusClicked(object s, EventArgs e)
 		{
 			// A maximum of zero or less blocks every increase.
 			if (GetMaxCount() > 0 && GetCount() < GetMaxCount())
 			{
 				SetCount(GetCount() + 1);
 				
-				var h = GetChangeCallback();
-				if (h == null)
+				var callback = GetChangeCallback();
+				if (callback == null)
 					return;
-				h();
+				callback();
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace App.Views
 			namescope.RegisterName("currentValue", label2);
 			if (label2.StyleId == null)
 				label2.StyleId = "currentValue";
-			integerPart = label;
+			leftLabel = label;
 			CountLabel = label1;
 			RightLabel = label2;
 			counterPage.SetValue(Grid.HorizontalOptionsProperty, LayoutOptions.Fill);
@@ -257,7 +257,7 @@ namespace App.Views
 		void InitializeComponentRuntime()
 		{
 			Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(CounterPage));
-			integerPart = this.FindByName<Label>("integerPart");
+			leftLabel = this.FindByName<Label>("integerPart");
 			CountLabel = this.FindByName<Label>("decimalPart");
 			RightLabel = this.FindByName<Label>("currentValue");
 		}
