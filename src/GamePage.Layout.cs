@@ -57,13 +57,13 @@ namespace App.Views
                 BackgroundColor = barColor,
                 Padding = new Thickness(4)
             };
-            helpButton = new ImageButton
+            scoreSheetButton = new ImageButton
             {
                 Source = LoadImage(StringResources.Lookup(28226)),
                 BackgroundColor = Color.Transparent,
                 HeightRequest = 40d
             };
-            bottomBar.Children.Add(helpButton);
+            bottomBar.Children.Add(scoreSheetButton);
             statusLabel = new Label
             {
                 Text = global::BullseyeMatch.Resources.GetTitle(),
@@ -75,30 +75,30 @@ namespace App.Views
                 HorizontalTextAlignment = ToTextAlignment(StringResources.Lookup(28355))
             };
             bottomBar.Children.Add(statusLabel);
-            backButton = new ImageButton
+            modeButton = new ImageButton
             {
                 Source = LoadImage(StringResources.Lookup(28357)),
                 BackgroundColor = Color.Transparent,
                 HeightRequest = 32d,
                 Margin = new Thickness(4)
             };
-            bottomBar.Children.Add(backButton);
-            shareButton = new ImageButton
+            bottomBar.Children.Add(modeButton);
+            entryMenuButton = new ImageButton
             {
                 Source = LoadImage(StringResources.Lookup(28382)),
                 BackgroundColor = Color.Transparent,
                 HeightRequest = 32d,
                 Margin = new Thickness(4)
             };
-            bottomBar.Children.Add(shareButton);
-            menuButton = new ImageButton
+            bottomBar.Children.Add(entryMenuButton);
+            settingsButton = new ImageButton
             {
                 Source = LoadImage(StringResources.Lookup(28374)),
                 BackgroundColor = Color.Transparent,
                 HeightRequest = 32d,
                 Margin = new Thickness(4)
             };
-            bottomBar.Children.Add(menuButton);
+            bottomBar.Children.Add(settingsButton);
 
             // Play area
             answerGrid = new Grid
@@ -311,11 +311,11 @@ namespace App.Views
             NameScope.SetNameScope(this, nameScope);
             RegisterName(nameScope, StringResources.Lookup(27846), headerStack);
             RegisterName(nameScope, StringResources.Lookup(27871), bottomBar);
-            RegisterName(nameScope, StringResources.Lookup(27863), helpButton);
+            RegisterName(nameScope, StringResources.Lookup(27863), scoreSheetButton);
             RegisterName(nameScope, StringResources.Lookup(27822), statusLabel);
-            RegisterName(nameScope, StringResources.Lookup(27812), backButton);
-            RegisterName(nameScope, StringResources.Lookup(27826), shareButton);
-            RegisterName(nameScope, StringResources.Lookup(27791), menuButton);
+            RegisterName(nameScope, StringResources.Lookup(27812), modeButton);
+            RegisterName(nameScope, StringResources.Lookup(27826), entryMenuButton);
+            RegisterName(nameScope, StringResources.Lookup(27791), settingsButton);
             RegisterName(nameScope, StringResources.Lookup(27782), answerGrid);
             RegisterName(nameScope, StringResources.Lookup(27794), titleLabel);
             RegisterName(nameScope, StringResources.Lookup(27797), answerPanel);
@@ -350,11 +350,11 @@ namespace App.Views
             Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(GamePage));
             headerStack = this.FindByName<StackLayout>(StringResources.Lookup(27846));
             bottomBar = this.FindByName<StackLayout>(StringResources.Lookup(27871));
-            helpButton = this.FindByName<ImageButton>(StringResources.Lookup(27863));
+            scoreSheetButton = this.FindByName<ImageButton>(StringResources.Lookup(27863));
             statusLabel = this.FindByName<Label>(StringResources.Lookup(27822));
-            backButton = this.FindByName<ImageButton>(StringResources.Lookup(27812));
-            shareButton = this.FindByName<ImageButton>(StringResources.Lookup(27826));
-            menuButton = this.FindByName<ImageButton>(StringResources.Lookup(27791));
+            modeButton = this.FindByName<ImageButton>(StringResources.Lookup(27812));
+            entryMenuButton = this.FindByName<ImageButton>(StringResources.Lookup(27826));
+            settingsButton = this.FindByName<ImageButton>(StringResources.Lookup(27791));
             answerGrid = this.FindByName<Grid>(StringResources.Lookup(27782));
             titleLabel = this.FindByName<Label>(StringResources.Lookup(27794));
             answerPanel = this.FindByName<SquareFrame>(StringResources.Lookup(27797));

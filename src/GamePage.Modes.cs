@@ -14,14 +14,14 @@ namespace App.Views
 		int roundsPlayed;
 		Stopwatch stopwatch;
 		static long lastActivityTicks;
-		static readonly string[] labelTexts;
-		static readonly string[] animationNames;
-		static readonly string[] extraLabels;
+		static readonly string[] timeLimitTexts;
+		static readonly string[] summaryTexts;
+		static readonly string[] newRoundTexts;
 
 		StackLayout headerStack, bottomBar;
-		ImageButton helpButton;
+		ImageButton scoreSheetButton;
 		Label statusLabel;
-		ImageButton backButton, shareButton, menuButton;
+		ImageButton modeButton, entryMenuButton, settingsButton;
 		Grid answerGrid;
 		Label titleLabel;
 		SquareFrame answerPanel, avatarFrame;
@@ -39,23 +39,23 @@ namespace App.Views
 		ScrollView contentScroll;
 		StackLayout buttonStack;
 		Label captionLabel;
-		readonly SupportReporter pageService = new SupportReporter ();
+		readonly SupportReporter reporter = new SupportReporter ();
 
 		static GamePage ()
 		{
 			platformService = DependencyService.Get<IPlatformService> ();
-			animationNames = new[] { StringResources.Lookup (27406), StringResources.Lookup (27411), StringResources.Lookup (27415), StringResources.Lookup (27627) };
-			labelTexts = new[] { StringResources.Lookup (27631), StringResources.Lookup (27629), StringResources.Lookup (27619) };
+			summaryTexts = new[] { StringResources.Lookup (27406), StringResources.Lookup (27411), StringResources.Lookup (27415), StringResources.Lookup (27627) };
+			timeLimitTexts = new[] { StringResources.Lookup (27631), StringResources.Lookup (27629), StringResources.Lookup (27619) };
 			// No button text of mode -3 is known to the code, so that mode shows no buttons.
-			extraLabels = new string[0];
+			newRoundTexts = new string[0];
 		}
 
 		internal GamePage ()
 		{
 			InitializeComponent ();
 			UpdateState ();
-			MessagingCenter.Subscribe<object> (this, StringResources.Lookup (27488), HandleSignal);
-			MessagingCenter.Subscribe<object> (this, StringResources.Lookup (27513), OnSignal);
+			MessagingCenter.Subscribe<object> (this, StringResources.Lookup (27488), OnSleepSignal);
+			MessagingCenter.Subscribe<object> (this, StringResources.Lookup (27513), OnResumeSignal);
 			MessagingCenter.Subscribe<string> (this, StringResources.Lookup (27504), HandleMessage);
 			if (Device.RuntimePlatform == StringResources.Lookup (27470)) {
 				Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SetUseSafeArea (this, true);
@@ -65,24 +65,24 @@ namespace App.Views
 			SizeChanged += ApplyOrientation;
 			answerPanel.LayoutChanged += ApplyResponsiveSizes;
 			contentScroll.Scrolled += OnButtonsScrolled;
-			helpButton.Clicked += OnResumeAsync;
-			menuButton.Clicked += OnRefreshAsync;
-			shareButton.Clicked += OnStartupAsync;
-			backButton.Clicked += OnStartPressed;
+			scoreSheetButton.Clicked += OnScoreSheetClicked;
+			settingsButton.Clicked += OnSettingsClicked;
+			entryMenuButton.Clicked += OnEntryMenuClicked;
+			modeButton.Clicked += OnModeClicked;
 			// Every child of buttonStack must be a Button, or this cast throws.
 			foreach (var child in buttonStack.Children)
 				((Button)child).Clicked += OnAnswerButtonClicked;
 			var tap = new TapGestureRecognizer ();
-			tap.Tapped += OnRefreshTick;
+			tap.Tapped += OnPlayAreaTapped;
 			answerGrid.GestureRecognizers.Add (tap);
 			tap = new TapGestureRecognizer ();
-			tap.Tapped += OnPageHidden;
+			tap.Tapped += OnIndicatorTapped;
 			detailStack.GestureRecognizers.Add (tap);
-			Task.Run (() => ReleaseWakeLock ());
+			Task.Run (() => ReleaseAudioFocus ());
 			// Returns the result of EnableKeepScreenOn, so the timer repeats only while that
 			// method returns true.
 			Device.StartTimer (TimeSpan.FromSeconds (59), EnableKeepScreenOn);
-			ShowNextQuestion ();
+			ShowStages ();
 		}
 
 		void HandleMessage (string message)
@@ -93,13 +93,13 @@ namespace App.Views
 			cardImage.CancelAnimations ();
 			ErrorReporter.ReportKeyValue (StringResources.Lookup (27475), message, StringResources.Lookup (27434));
 			if (message == StringResources.Lookup (27432))
-				ShowNextQuestion ();
+				ShowStages ();
 			else if (message == StringResources.Lookup (27426))
 				ShowRoundSummary ();
 			else if (message == StringResources.Lookup (27428))
 				StartNewRound ();
 			else if (message == StringResources.Lookup (27454))
-				OnRefreshAsync (null, null);
+				OnSettingsClicked (null, null);
 		}
 
 		void OnAnswerButtonClicked (object sender, EventArgs e)
@@ -111,7 +111,7 @@ namespace App.Views
 			var button = sender as Button;
 			int mode = selectedIndex;
 			if (mode >= 0) {
-				PlayFeedbackAsync (button);
+				SelectStage (button);
 				return;
 			}
 			switch (mode) {
@@ -122,15 +122,15 @@ namespace App.Views
 				SaveTimeoutSetting (button);
 				break;
 			case -3:
-				PlayFeedbackAsync (button);
+				SelectStage (button);
 				break;
 			}
 		}
 
-		void ShowNextQuestion ()
+		void ShowStages ()
 		{
 			PopulateButtons (TargetAssets.GetCurrentEntries ());
-			PlayFeedbackAsync (buttonStack.Children[0] as Button);
+			SelectStage (buttonStack.Children[0] as Button);
 		}
 
 		void AdjustSettingsFromButton (Button button)
@@ -162,7 +162,7 @@ namespace App.Views
 				else
 					level = 0;
 			} else {
-				ShowNextQuestion ();
+				ShowStages ();
 				return;
 			}
 			// Both values are written even when only one changed, so the pair stays in step in
@@ -182,10 +182,10 @@ namespace App.Views
 			else if (text == StringResources.Lookup (27619))
 				Preferences.Set (StringResources.Lookup (27616), 5999);
 			else {
-				ShowNextQuestion ();
+				ShowStages ();
 				return;
 			}
-			AnimateIntro ();
+			ShowTimeLimit ();
 		}
 
 		void ShowRoundSummary ()
@@ -201,7 +201,7 @@ namespace App.Views
 
 		void UpdateScoreDisplay ()
 		{
-			PopulateButtons (animationNames);
+			PopulateButtons (summaryTexts);
 			score = SettingsPage.GetDurationPreference (StringResources.Lookup (27638));
 			// Shows the stored value as tens, then the remainder rounded down to a multiple of 5.
 			// For example, 137 becomes 13 and 5, and 142 becomes 14 and 0.
@@ -216,12 +216,12 @@ namespace App.Views
 			selectedIndex = -2;
 			messageLabel.Text = BullseyeMatch.Resources.GetGameOverText ();
 			ConnectionIndicator.SetBusy (1, true);
-			AnimateIntro ();
+			ShowTimeLimit ();
 		}
 
-		void AnimateIntro ()
+		void ShowTimeLimit ()
 		{
-			PopulateButtons (labelTexts);
+			PopulateButtons (timeLimitTexts);
 			score = SettingsPage.GetDurationPreference (StringResources.Lookup (27616));
 			headerLabel.Text = string.Format (StringResources.Lookup (27646), score / 10, score % 10 / 5 * 5);
 			ApplyTheme (0, Color.DarkGreen, Color.Gold);
@@ -232,7 +232,7 @@ namespace App.Views
 			// Mode -3 keeps the last duration; its badge tells whether the header still shows
 			// the round's opening text or the time of a run.
 			selectedIndex = -3;
-			PopulateButtons (extraLabels);
+			PopulateButtons (newRoundTexts);
 			headerLabel.Text = StringResources.Lookup (27684);
 			messageLabel.Text = null;
 			ApplyTheme (0, Color.DarkGreen, Color.Gold);
@@ -242,7 +242,7 @@ namespace App.Views
 		/// Selects the stage of a button: slow-fire entries (S) run for the time limit, the others
 		/// for the speed setting, both in tenths of a second.
 		/// </summary>
-		void PlayFeedbackAsync (Button button)
+		void SelectStage (Button button)
 		{
 			lastActivityTicks = DateTime.Now.Ticks;
 			selectedIndex = buttonStack.Children.IndexOf (button);
@@ -257,7 +257,7 @@ namespace App.Views
 		/// A tap on the play area starts a timed run of the current selection, stops a run that
 		/// is going, and after a run makes the page ready again.
 		/// </summary>
-		void OnRefreshTick (object sender, EventArgs e)
+		void OnPlayAreaTapped (object sender, EventArgs e)
 		{
 			lastActivityTicks = DateTime.Now.Ticks;
 			if (StateGate.ComputeFlag ()) {
@@ -312,7 +312,7 @@ namespace App.Views
 			}
 		}
 
-		void OnStartPressed (object sender, EventArgs e)
+		void OnModeClicked (object sender, EventArgs e)
 		{
 			// Steps through the modes: stages, summary (-1), game over (-2), new round (-3).
 			if (!StateGate.IsIdle ())
@@ -324,10 +324,10 @@ namespace App.Views
 			else if (selectedIndex == -2)
 				StartNewRound ();
 			else
-				ShowNextQuestion ();
+				ShowStages ();
 		}
 
-		async void OnRefreshAsync (object sender, EventArgs e)
+		async void OnSettingsClicked (object sender, EventArgs e)
 		{
 			// The gate stays busy while the page is open; OnModalPopped resets it.
 			if (!StateGate.TryBegin ())
@@ -336,35 +336,35 @@ namespace App.Views
 			await Navigation.PushModalAsync (new NavigationPage (new SettingsPage ()));
 		}
 
-		async void OnResumeAsync (object sender, EventArgs e)
+		async void OnScoreSheetClicked (object sender, EventArgs e)
 		{
 			if (!StateGate.TryBegin ())
 				return;
 			headerStack.Opacity = 0.5;
-			await Navigation.PushModalAsync (new NavigationPage (new MatchPage (pageService)));
+			await Navigation.PushModalAsync (new NavigationPage (new MatchPage (reporter)));
 		}
 
-		async void OnStartupAsync (object sender, EventArgs e)
+		async void OnEntryMenuClicked (object sender, EventArgs e)
 		{
 			if (!StateGate.TryBegin ())
 				return;
-			await pageService.ShowEntryMenuAsync (this, false);
+			await reporter.ShowEntryMenuAsync (this, false);
 			StateGate.Reset ();
 		}
 
-		void OnPageHidden (object sender, EventArgs e)
+		void OnIndicatorTapped (object sender, EventArgs e)
 		{
 			ConnectionIndicator.Refresh (3);
 		}
 
-		void HandleSignal (object sender)
+		void OnSleepSignal (object sender)
 		{
 			// Going to sleep stops a run, so the phone's notifications come back.
 			if (StateGate.ReadFlagState ())
-				OnRefreshTick (null, null);
+				OnPlayAreaTapped (null, null);
 		}
 
-		void OnSignal (object sender)
+		void OnResumeSignal (object sender)
 		{
 			lastActivityTicks = DateTime.Now.Ticks;
 		}
@@ -374,7 +374,7 @@ namespace App.Views
 			ConnectionIndicator.SetBusy (1, true);
 		}
 
-		void ReleaseWakeLock ()
+		void ReleaseAudioFocus ()
 		{
 			AssetStore.SetDeviceMode (false);
 		}

@@ -31,11 +31,11 @@ namespace App.Views
 
 			if (UpdateState())
 			{
-				ShowNextQuestion();
+				ShowStages();
 			}
 			else if (selectedIndex >= 0)
 			{
-				PlayFeedbackAsync(buttonStack.Children[selectedIndex] as Button);
+				SelectStage(buttonStack.Children[selectedIndex] as Button);
 			}
 
 			StateGate.Reset();
@@ -133,7 +133,7 @@ namespace App.Views
 
 			// The check must run before the preferences are copied into TargetAssets below, or
 			// Stage and CurrentIndex would always match.
-			bool changed = (pageService != null && pageService.GetEntryCount() == 0)
+			bool changed = (reporter != null && reporter.GetEntryCount() == 0)
 				|| TargetAssets.Stage != SettingsPage.GetDurationPreference(StringResources.Lookup(27743))
 				|| TargetAssets.CurrentIndex != SettingsPage.GetDurationPreference(StringResources.Lookup(27729));
 
@@ -145,7 +145,7 @@ namespace App.Views
 				// A changed target set or an empty page service restarts scoring, so entries are
 				// rebuilt from the current max score.
 				attemptCount = 0;
-				pageService?.CreateEntries(TargetAssets.GetMaxScore());
+				reporter?.CreateEntries(TargetAssets.GetMaxScore());
 			}
 
 			return changed;
