@@ -51,10 +51,10 @@ namespace App.Views
         }
 
         /// <summary>
-        /// Sets one phase (keys 0 to 3) of the result panel for the current selectedIndex; other
-        /// keys only reset the badge.
+        /// Sets one phase (0 to 3) of the result panel for the current selectedIndex; other phases
+        /// only reset the badge.
         /// </summary>
-        void AnimateResultPhase(int keys)
+        void AnimateResultPhase(int phase)
         {
             // Batching keeps the badge reset and the phase settings from laying out one by one.
             contentStack.BatchBegin();
@@ -64,7 +64,7 @@ namespace App.Views
             // Badge size is a tenth of the header size, rounded up by the +9 before the integer
             // cast: a header of 24 gives (24 + 9) / 10 = 3.
             badgeLabel.FontSize = (int)((headerLabel.FontSize + 9) / 10);
-            switch (keys)
+            switch (phase)
             {
                 case 0:
                     switch (selectedIndex)
@@ -86,13 +86,13 @@ namespace App.Views
                             cardImage.Opacity = 0;
                             // Dividing the stored duration by 10 uses integer division, so values
                             // below 10 give 0 and fall back to the plain end text.
-                            var trick = SettingsPage.GetDurationPreference(StringResources.Lookup(27657)) / 10;
-                            badgeLabel.Text = trick == 0
+                            var seconds = SettingsPage.GetDurationPreference(StringResources.Lookup(27657)) / 10;
+                            badgeLabel.Text = seconds == 0
                                 ? BullseyeMatch.Resources.End + Environment.NewLine + BullseyeMatch.Resources.TapAnywhere
-                                : (BullseyeMatch.Resources.EndPlus + Environment.NewLine + BullseyeMatch.Resources.TapAnywhere).Replace("<<>>", $"{trick}");
+                                : (BullseyeMatch.Resources.EndPlus + Environment.NewLine + BullseyeMatch.Resources.TapAnywhere).Replace("<<>>", $"{seconds}");
                             contentStack.Opacity = 1;
                             break;
-                        case var ncase when ncase >= 0:
+                        case var index when index >= 0:
                             cardImage.FadeTo(1, 200);
                             contentStack.Opacity = 1;
                             break;
@@ -118,7 +118,7 @@ namespace App.Views
                             badgeLabel.Text = BullseyeMatch.Resources.StartGame;
                             contentStack.FadeTo(0.5, 5000, Easing.CubicOut);
                             break;
-                        case var ncase when ncase >= 0:
+                        case var index when index >= 0:
                             cardImage.FadeTo(0, 200);
                             badgeImage.IsVisible = true;
                             badgeLabel.Text = BullseyeMatch.Resources.StartGame;
@@ -143,7 +143,7 @@ namespace App.Views
                         case -1:
                             badgeLabel.Text = BullseyeMatch.Resources.StartGame;
                             break;
-                        case var ncase when ncase >= 0:
+                        case var index when index >= 0:
                             badgeLabel.Text = BullseyeMatch.Resources.TapHere;
                             contentStack.Opacity = 1;
                             badgeImage.IsVisible = true;
@@ -154,31 +154,31 @@ namespace App.Views
             contentStack.BatchCommit();
         }
 
-        void PopulateButtons(string[] commander)
+        void PopulateButtons(string[] texts)
         {
             // Passing null clears every highlight before the texts are refilled.
-            Button Button = null;
-            HighlightButton(Button);
-            for (var interview = 0; interview < buttonStack.Children.Count; interview++)
+            Button button = null;
+            HighlightButton(button);
+            for (var index = 0; index < buttonStack.Children.Count; index++)
             {
-                Button = buttonStack.Children[interview] as Button;
+                button = buttonStack.Children[index] as Button;
                 switch (true)
                 {
-                    case true when interview < commander.Length:
+                    case true when index < texts.Length:
                         // Only the part before the first '/' is shown; an entry without '/' is
                         // shown whole.
-                        Button.Text = commander[interview].Split('/')[0];
-                        Button.IsVisible = true;
+                        button.Text = texts[index].Split('/')[0];
+                        button.IsVisible = true;
                         break;
                     default:
-                        Button.IsVisible = false;
+                        button.IsVisible = false;
                         break;
                 }
             }
             hintLabel.Opacity = 0;
             // The caption is only shown when more than five entries exist; an opacity above 1
             // still draws fully opaque.
-            captionLabel.Opacity = commander.Length > 5 ? 100 : 0;
+            captionLabel.Opacity = texts.Length > 5 ? 100 : 0;
         }
 
         void HighlightButton(Button button = null)
@@ -207,7 +207,7 @@ namespace App.Views
             var count = buttonStack.Children.Where(item => item.IsVisible == true).Count();
             switch (count)
             {
-                case var ncase when ncase > 5:
+                case var visible when visible > 5:
                     switch (true)
                     {
                         case true when Device.RuntimePlatform != StringResources.Lookup(27881):
