@@ -15,11 +15,11 @@ namespace App.Views
 	public partial class SettingsPage : ContentPage
 	{
 		private ImageButton backButton;
-		private Grid intervalGrid, buttonGrid, pickerGrid, footerGrid;
+		private Grid targetSetGrid, stageGrid, categoryGrid, indicatorGrid;
 		private TableSection mainSection, displaySection, alertsSection;
-		private IndexPicker durationPicker, intervalPicker;
-		private ViewCell durationCell, secondaryCell, alertsCell;
-		private Switch primaryToggle, secondaryToggle;
+		private IndexPicker cuePicker, uploadPicker;
+		private ViewCell uploadCell, silenceCell, alertsCell;
+		private Switch primaryToggle, silenceToggle;
 		private Image logoImage;
 		private Label firstLabel, secondLabel, statusLabel, footerLabel, fifthLabel;
 
@@ -31,13 +31,13 @@ namespace App.Views
 			LoadPreferencesAsync ();
 
 			backButton.Clicked += OnBackClicked;
-			foreach (var grid in new[] { intervalGrid, buttonGrid, pickerGrid, footerGrid })
+			foreach (var grid in new[] { targetSetGrid, stageGrid, categoryGrid, indicatorGrid })
 				foreach (Button button in grid.Children)
-					button.Clicked += OnBackupClicked;
-			durationPicker.SelectedIndexChanged += OnSyncClicked;
-			intervalPicker.SelectedIndexChanged += OnSyncClicked;
+					button.Clicked += OnChoiceClicked;
+			cuePicker.SelectedIndexChanged += OnPickerChanged;
+			uploadPicker.SelectedIndexChanged += OnPickerChanged;
 			primaryToggle.Toggled += OnSwitchToggled;
-			secondaryToggle.Toggled += OnReminderToggled;
+			silenceToggle.Toggled += OnSilenceToggled;
 			// Every option cell, built by OptionCell, toggles its hint; the alerts row offers the
 			// reset.
 			foreach (ViewCell cell in mainSection.Concat (displaySection))
@@ -46,7 +46,7 @@ namespace App.Views
 
 			var links = new (View, EventHandler)[] {
 				(logoImage, OnDarkModeClicked), (firstLabel, OnDefaultTapped), (secondLabel, OnRateClicked),
-				(statusLabel, OnPrivacyClicked), (footerLabel, OnTermsClicked), (fifthLabel, OnLogoutClicked)
+				(statusLabel, OnPrivacyClicked), (footerLabel, OnTermsClicked), (fifthLabel, OnContactClicked)
 			};
 			foreach (var (view, handler) in links) {
 				var tap = new TapGestureRecognizer ();
@@ -55,7 +55,7 @@ namespace App.Views
 			}
 
 			// The server check sets isInitialized, which the links with a message wait for.
-			SaveSettingsAsync ();
+			StartServerCheck ();
 		}
 
 		/// <summary>
@@ -190,109 +190,109 @@ namespace App.Views
 			});
 
 			// Main section
-			intervalGrid = ChoiceGrid (5);
+			targetSetGrid = ChoiceGrid (5);
 			// Added from the last column down to the first; the visible order still runs left to
 			// right from column 0.
-			intervalGrid.Children.Add (ChoiceButton (4, StringResources.Lookup (28852)));
-			intervalGrid.Children.Add (ChoiceButton (3, StringResources.Lookup (28804)));
-			intervalGrid.Children.Add (ChoiceButton (2, StringResources.Lookup (28824)));
-			intervalGrid.Children.Add (ChoiceButton (1, StringResources.Lookup (28828)));
-			intervalGrid.Children.Add (ChoiceButton (0, StringResources.Lookup (28820)));
+			targetSetGrid.Children.Add (ChoiceButton (4, StringResources.Lookup (28852)));
+			targetSetGrid.Children.Add (ChoiceButton (3, StringResources.Lookup (28804)));
+			targetSetGrid.Children.Add (ChoiceButton (2, StringResources.Lookup (28824)));
+			targetSetGrid.Children.Add (ChoiceButton (1, StringResources.Lookup (28828)));
+			targetSetGrid.Children.Add (ChoiceButton (0, StringResources.Lookup (28820)));
 
-			var intervalCell = OptionCell (new Label
+			var targetSetCell = OptionCell (new Label
 			{
 				Text = StringResources.Lookup (28845),
 				Margin = new Thickness (0, 4),
 				VerticalTextAlignment = alignment,
 				MinimumWidthRequest = 50
-			}, intervalGrid, BullseyeMatch.Resources.IntervalHint);
+			}, targetSetGrid, BullseyeMatch.Resources.IntervalHint);
 
-			buttonGrid = ChoiceGrid (3);
-			buttonGrid.Children.Add (ChoiceButton (2, StringResources.Lookup (29043)));
-			buttonGrid.Children.Add (ChoiceButton (1, StringResources.Lookup (29006)));
-			buttonGrid.Children.Add (ChoiceButton (0, StringResources.Lookup (29016)));
+			stageGrid = ChoiceGrid (3);
+			stageGrid.Children.Add (ChoiceButton (2, StringResources.Lookup (29043)));
+			stageGrid.Children.Add (ChoiceButton (1, StringResources.Lookup (29006)));
+			stageGrid.Children.Add (ChoiceButton (0, StringResources.Lookup (29016)));
 
-			var buttonCell = OptionCell (new Label
+			var stageCell = OptionCell (new Label
 			{
 				Text = StringResources.Lookup (29030),
 				Margin = new Thickness (0, 4),
 				VerticalTextAlignment = alignment
-			}, buttonGrid, BullseyeMatch.Resources.ButtonHint);
+			}, stageGrid, BullseyeMatch.Resources.ButtonHint);
 
-			pickerGrid = ChoiceGrid (3);
-			pickerGrid.Children.Add (ChoiceButton (2, StringResources.Lookup (28965)));
-			pickerGrid.Children.Add (ChoiceButton (1, StringResources.Lookup (28985)));
-			pickerGrid.Children.Add (ChoiceButton (0, StringResources.Lookup (28979)));
+			categoryGrid = ChoiceGrid (3);
+			categoryGrid.Children.Add (ChoiceButton (2, StringResources.Lookup (28965)));
+			categoryGrid.Children.Add (ChoiceButton (1, StringResources.Lookup (28985)));
+			categoryGrid.Children.Add (ChoiceButton (0, StringResources.Lookup (28979)));
 
-			var pickerCell = OptionCell (new Label
+			var categoryCell = OptionCell (new Label
 			{
 				Text = StringResources.Lookup (28968),
 				Margin = new Thickness (0, 4),
 				VerticalOptions = LayoutOptions.Center
-			}, pickerGrid, BullseyeMatch.Resources.PickerHint);
+			}, categoryGrid, BullseyeMatch.Resources.PickerHint);
 
 			// Unlike the grids above, these are added in column order, with the same visible
 			// result.
-			footerGrid = ChoiceGrid (4);
-			footerGrid.Children.Add (ChoiceButton (0, StringResources.Lookup (28929)));
-			footerGrid.Children.Add (ChoiceButton (1, StringResources.Lookup (28932)));
-			footerGrid.Children.Add (ChoiceButton (2, StringResources.Lookup (28959)));
-			footerGrid.Children.Add (ChoiceButton (3, StringResources.Lookup (28946)));
+			indicatorGrid = ChoiceGrid (4);
+			indicatorGrid.Children.Add (ChoiceButton (0, StringResources.Lookup (28929)));
+			indicatorGrid.Children.Add (ChoiceButton (1, StringResources.Lookup (28932)));
+			indicatorGrid.Children.Add (ChoiceButton (2, StringResources.Lookup (28959)));
+			indicatorGrid.Children.Add (ChoiceButton (3, StringResources.Lookup (28946)));
 
-			var footerCell = OptionCell (new Label
+			var indicatorCell = OptionCell (new Label
 			{
 				Text = StringResources.Lookup (28982),
 				Margin = new Thickness (0, 4),
 				VerticalTextAlignment = alignment
-			}, footerGrid, BullseyeMatch.Resources.FooterHint);
+			}, indicatorGrid, BullseyeMatch.Resources.FooterHint);
 
 			mainSection = new TableSection { Title = BullseyeMatch.Resources.GameSectionTitle };
-			mainSection.Add (intervalCell);
-			mainSection.Add (buttonCell);
-			mainSection.Add (pickerCell);
-			mainSection.Add (footerCell);
+			mainSection.Add (targetSetCell);
+			mainSection.Add (stageCell);
+			mainSection.Add (categoryCell);
+			mainSection.Add (indicatorCell);
 
 			// Display section
-			durationPicker = new IndexPicker
+			cuePicker = new IndexPicker
 			{
 				Title = PlatformValue (StringResources.Lookup (29183), uwp: ""),
 				VerticalOptions = LayoutOptions.Center,
 				HorizontalOptions = LayoutOptions.EndAndExpand
 			};
-			durationPicker.Items.Add (StringResources.Lookup (32639));
-			durationPicker.Items.Add (StringResources.Lookup (32624));
-			durationPicker.Items.Add (StringResources.Lookup (32587));
-			durationPicker.Items.Add (StringResources.Lookup (32591));
+			cuePicker.Items.Add (StringResources.Lookup (32639));
+			cuePicker.Items.Add (StringResources.Lookup (32624));
+			cuePicker.Items.Add (StringResources.Lookup (32587));
+			cuePicker.Items.Add (StringResources.Lookup (32591));
 			// The trailing empty entry is part of the item list, so any index stored for this
 			// picker counts it as a real position.
-			durationPicker.Items.Add ("");
+			cuePicker.Items.Add ("");
 
-			var durationPickerCell = OptionCell (new Label
+			var cueCell = OptionCell (new Label
 			{
 				Text = StringResources.Lookup (29163),
 				Margin = new Thickness (0, 8),
 				VerticalOptions = LayoutOptions.Center
-			}, durationPicker, BullseyeMatch.Resources.DurationHint);
+			}, cuePicker, BullseyeMatch.Resources.DurationHint);
 
-			intervalPicker = new IndexPicker
+			uploadPicker = new IndexPicker
 			{
 				Title = PlatformValue (StringResources.Lookup (29125), uwp: ""),
 				VerticalOptions = LayoutOptions.Center,
 				HorizontalOptions = LayoutOptions.EndAndExpand
 			};
-			intervalPicker.Items.Add (StringResources.Lookup (32639));
-			intervalPicker.Items.Add (StringResources.Lookup (32576));
-			intervalPicker.Items.Add (StringResources.Lookup (32591));
-			// Same trailing empty entry as the duration picker; this list has four positions, not
+			uploadPicker.Items.Add (StringResources.Lookup (32639));
+			uploadPicker.Items.Add (StringResources.Lookup (32576));
+			uploadPicker.Items.Add (StringResources.Lookup (32591));
+			// Same trailing empty entry as the cue picker; this list has four positions, not
 			// five.
-			intervalPicker.Items.Add ("");
+			uploadPicker.Items.Add ("");
 
-			durationCell = OptionCell (new Label
+			uploadCell = OptionCell (new Label
 			{
 				Text = StringResources.Lookup (29168),
 				Margin = new Thickness (0, 8),
 				VerticalOptions = LayoutOptions.Center
-			}, intervalPicker, BullseyeMatch.Resources.IntervalPickerHint);
+			}, uploadPicker, BullseyeMatch.Resources.IntervalPickerHint);
 
 			// One margin shared by both switches so they line up; Android reads its own resource,
 			// every other platform the default.
@@ -312,24 +312,24 @@ namespace App.Views
 				VerticalOptions = LayoutOptions.Center
 			}, primaryToggle, BullseyeMatch.Resources.PrimaryToggleHint);
 
-			secondaryToggle = new Switch
+			silenceToggle = new Switch
 			{
 				VerticalOptions = LayoutOptions.Center,
 				HorizontalOptions = LayoutOptions.EndAndExpand,
 				Margin = toggleMargin
 			};
 
-			secondaryCell = OptionCell (new Label
+			silenceCell = OptionCell (new Label
 			{
 				Text = StringResources.Lookup (29092),
 				VerticalOptions = LayoutOptions.Center
-			}, secondaryToggle, BullseyeMatch.Resources.SecondaryToggleHint);
+			}, silenceToggle, BullseyeMatch.Resources.SecondaryToggleHint);
 
 			displaySection = new TableSection { Title = BullseyeMatch.Resources.DisplaySectionTitle };
-			displaySection.Add (durationPickerCell);
-			displaySection.Add (durationCell);
+			displaySection.Add (cueCell);
+			displaySection.Add (uploadCell);
 			displaySection.Add (primaryCell);
-			displaySection.Add (secondaryCell);
+			displaySection.Add (silenceCell);
 
 			// Alerts section
 			var alertsGrid = new Grid { Margin = new Thickness (16, 4) };

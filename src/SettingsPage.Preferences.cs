@@ -54,7 +54,7 @@ namespace App.Views
         /// </summary>
         string ChoiceKey(Element grid)
         {
-            return StringResources.Lookup(grid == intervalGrid ? 27729 : grid == buttonGrid ? 27743 : grid == pickerGrid ? 31882 : 27715);
+            return StringResources.Lookup(grid == targetSetGrid ? 27729 : grid == stageGrid ? 27743 : grid == categoryGrid ? 31882 : 27715);
         }
 
         async void SaveChoice(Button button)
@@ -64,12 +64,12 @@ namespace App.Views
         }
 
         /// <summary>
-        /// The duration picker sets the cue and the interval picker the upload mode, each storing
+        /// The cue picker sets the cue and the upload picker the upload mode, each storing
         /// only its own index.
         /// </summary>
         async void SavePickerSelection(Picker picker)
         {
-            Preferences.Set(StringResources.Lookup(picker == durationPicker ? 27385 : 31794), picker.SelectedIndex);
+            Preferences.Set(StringResources.Lookup(picker == cuePicker ? 27385 : 31794), picker.SelectedIndex);
             // Loading again asks for the upload server when upload was turned on without one.
             await LoadPreferencesAsync();
         }
@@ -78,21 +78,21 @@ namespace App.Views
         /// Shows the stored values; true unless upload is on and no server name was given, which
         /// turns upload off again.
         /// </summary>
-        async Task<bool> FetchStatusAsync()
+        async Task<bool> ShowPreferencesAsync()
         {
-            foreach (var grid in new[] { intervalGrid, buttonGrid, pickerGrid, footerGrid })
+            foreach (var grid in new[] { targetSetGrid, stageGrid, categoryGrid, indicatorGrid })
             {
                 int chosen = GetDurationPreference(ChoiceKey(grid));
                 foreach (Button button in grid.Children)
                     button.BackgroundColor = Grid.GetColumn(button) == chosen ? Color.Gold : Color.LightGray;
             }
-            durationPicker.SelectedIndex = GetDurationPreference(StringResources.Lookup(27385));
-            intervalPicker.SelectedIndex = GetDurationPreference(StringResources.Lookup(31794));
+            cuePicker.SelectedIndex = GetDurationPreference(StringResources.Lookup(27385));
+            uploadPicker.SelectedIndex = GetDurationPreference(StringResources.Lookup(31794));
             primaryToggle.IsToggled = GetBoolPreference(StringResources.Lookup(32422));
-            secondaryToggle.IsToggled = GetBoolPreference(Constants.KeyIsSilenced);
-            if (intervalPicker.SelectedIndex < 1 || await ValidateReminderAsync())
+            silenceToggle.IsToggled = GetBoolPreference(Constants.KeyIsSilenced);
+            if (uploadPicker.SelectedIndex < 1 || await EnsureServerNameAsync())
                 return true;
-            intervalPicker.SelectedIndex = 0;
+            uploadPicker.SelectedIndex = 0;
             return false;
         }
 
@@ -123,7 +123,7 @@ namespace App.Views
             silence = await answer.Task;
             Preferences.Set(Constants.KeyIsSilenced, silence);
             // Turning the switch back off after a refusal stores false once more.
-            secondaryToggle.IsToggled = silence;
+            silenceToggle.IsToggled = silence;
         }
 
         async void ResetToDefaults()

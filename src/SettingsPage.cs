@@ -7,7 +7,7 @@ namespace App.Views
 {
     public partial class SettingsPage : ContentPage
     {
-        private void OnSyncClicked(object sender, EventArgs e)
+        private void OnPickerChanged(object sender, EventArgs e)
         {
             // Each handler starts its async method, which runs up to its first await.
             SavePickerSelection(sender as Picker);
@@ -16,15 +16,15 @@ namespace App.Views
         private Task<bool> LoadPreferencesAsync()
         {
             // Callers get the method's task, which completes with its boolean result.
-            return FetchStatusAsync();
+            return ShowPreferencesAsync();
         }
 
-        private void OnBackupClicked(object sender, EventArgs e)
+        private void OnChoiceClicked(object sender, EventArgs e)
         {
             SaveChoice(sender as Button);
         }
 
-        private Task<bool> ValidateReminderAsync()
+        private Task<bool> EnsureServerNameAsync()
         {
             return PromptServerNameAsync();
         }
@@ -37,7 +37,7 @@ namespace App.Views
             Preferences.Set(StringResources.Lookup(32422), e.Value);
         }
 
-        private void OnReminderToggled(object sender, ToggledEventArgs e)
+        private void OnSilenceToggled(object sender, ToggledEventArgs e)
         {
             ToggleSilence(e.Value);
         }
@@ -71,13 +71,13 @@ namespace App.Views
             // Assumes the tapped cell's view is a StackLayout with at least two children; any
             // other layout throws here.
             var first =
-                ((StackLayout) (sender as ViewCell).View as StackLayout).Children[1];
+                ((sender as ViewCell).View as StackLayout).Children[1];
 
             // Toggles the second child when it is a Label, otherwise the third child, which must
             // then exist.
             var target =
                 (!(first is Label))
-                    ? ((StackLayout) (sender as ViewCell).View as StackLayout).Children[2]
+                    ? ((sender as ViewCell).View as StackLayout).Children[2]
                     : first;
 
             target.IsVisible = !target.IsVisible;
@@ -109,7 +109,7 @@ namespace App.Views
                 BullseyeMatch.Resources.GetTermsMessage());
         }
 
-        private void SaveSettingsAsync()
+        private void StartServerCheck()
         {
             TestKommunikasjonAsync();
         }
@@ -119,7 +119,7 @@ namespace App.Views
             OpenLink(alertMessage, url);
         }
 
-        private void OnLogoutClicked(object sender, EventArgs e)
+        private void OnContactClicked(object sender, EventArgs e)
         {
             ContactDeveloper(sender, e);
         }
