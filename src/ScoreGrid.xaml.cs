@@ -13,7 +13,7 @@ namespace App.Views
 		Record scoreCard;
 		Label scoreLabel;
 		Action onResult;
-		bool needNineLayoutPass;
+		bool usedSeveralColumns;
 
 		internal ScoreGrid ()
 		{
@@ -34,9 +34,9 @@ namespace App.Views
 
 		/// <summary>
 		/// Clears any earlier spans first, so repeated updates replace the text instead of adding
-		/// to it. Level 0 or an unlisted level adds the span with default styling.
+		/// to it. Style 0 or an unlisted style adds the span with default styling.
 		/// </summary>
-		static void EnableLabel (Label label, string text, int enableLevel)
+		static void SetText (Label label, string text, int style)
 		{
 			if (label.FormattedText != null) {
 				label.FormattedText.Spans.Clear ();
@@ -45,14 +45,14 @@ namespace App.Views
 			}
 
 			if (text != null) {
-				AddSpan (label, text, enableLevel);
+				AddSpan (label, text, style);
 			}
 		}
 
-		static void AddSpan (Label label, string inputText, int enableLevel)
+		static void AddSpan (Label label, string inputText, int style)
 		{
 			var span = new Span { Text = inputText };
-			switch (enableLevel) {
+			switch (style) {
 			case 1:
 				BaseSpanSetup (span);
 				break;
@@ -82,8 +82,8 @@ namespace App.Views
 		/// </summary>
 		static void SetStrikethroughSpan (Span span, string inputText)
 		{
-			bool gotFancyFont = Device.RuntimePlatform == StringResources.Lookup (32227);
-			if (!gotFancyFont) {
+			bool combiningStrikethrough = Device.RuntimePlatform == StringResources.Lookup (32227);
+			if (!combiningStrikethrough) {
 				span.TextDecorations = TextDecorations.Strikethrough;
 				return;
 			}
@@ -103,9 +103,9 @@ namespace App.Views
 			span.FontAttributes = FontAttributes.Bold;
 		}
 
-		static void EnableLabel (Label label, int score, int enableLevel)
+		static void AddScore (Label label, int score, int style)
 		{
-			AddSpan (label, string.Format ("({0})", score), enableLevel);
+			AddSpan (label, string.Format ("({0})", score), style);
 		}
 
 		internal void BindSheet (Record scorecard, Label scoreLabel, Action onResult)
@@ -114,16 +114,16 @@ namespace App.Views
 			this.scoreLabel = scoreLabel;
 			this.onResult = onResult;
 			if (!scorecard.MissesMarkerA ()) {
-				((CounterPage)Children[0]).IsVisible = false;
+				Children[0].IsVisible = false;
 			}
 			if (scorecard.HasMarkerC ()) {
-				((CounterPage)Children[6]).IsVisible = false;
+				Children[6].IsVisible = false;
 			}
 			if (scorecard.MissesMarkerB ()) {
-				((CounterPage)Children[7]).IsVisible = false;
+				Children[7].IsVisible = false;
 			}
 			if (scorecard.HasAnyMarker ()) {
-				((CounterPage)Children[9]).IsVisible = false;
+				Children[9].IsVisible = false;
 			}
 			int i = 0;
 			foreach (CounterPage child in Children) {
@@ -133,10 +133,10 @@ namespace App.Views
 					child.SetMaxCount (child.GetMaxCount () + (Children[9] as CounterPage).GetMaxCount ());
 				}
 				child.SetCount (scorecard.Values == null ? 0 : scorecard.Values[i]);
-				child.SetChangeCallback (ResetScoreLabel);
+				child.SetChangeCallback (UpdateScore);
 				i++;
 			}
-			ResetScoreLabel ();
+			UpdateScore ();
 		}
 
 		/// <summary>
@@ -144,9 +144,9 @@ namespace App.Views
 		/// surplus becomes excess and a second pass trims that many entries from the counters in
 		/// child order.
 		/// </summary>
-		void ResetScoreLabel ()
+		void UpdateScore ()
 		{
-			int score, endCount, roundCount, totalCount, addCount;
+			int score, endCount, roundCount, totalCount, bonusLeft;
 			int excess = 0;
 			bool excessApplied = false;
 			StringBuilder scoreList;
@@ -157,16 +157,16 @@ namespace App.Views
 				score = 0;
 				endCount = 0;
 				scoreList = new StringBuilder ();
-				addCount = (Children[9] as CounterPage).GetCount ();
+				bonusLeft = (Children[9] as CounterPage).GetCount ();
 
 				foreach (CounterPage counter in Children.Where (_ => _.IsVisible)) {
 					int count = counter.GetCount ();
 					totalCount += count;
 					// The bonus counter only shows how much of its pool is still unspent, goes
 					// last in child order and adds nothing to score. Every counter before it draws
-					// from addCount until the pool is empty.
+					// from bonusLeft until the pool is empty.
 					if (counter.GetLeftText ().Equals (BullseyeMatch.Resources.GetBonusName (), StringComparison.Ordinal)) {
-						EnableLabel (counter.CountLabel, string.Format (StringResources.Lookup (32202), -count), addCount > 0 ? 4 : 0);
+						SetText (counter.CountLabel, string.Format (StringResources.Lookup (32202), -count), bonusLeft > 0 ? 4 : 0);
 						continue;
 					}
 
@@ -174,8 +174,8 @@ namespace App.Views
 					// Trimmed entries are still included, because roundCount was taken before
 					// trimming. Example: counts 6 and 7 with a bonus of 2: 6 is fully paid and 5
 					// of the 7 remain, so roundCount is 11 and 1 is trimmed on the second pass.
-					int added = Math.Min (count, addCount);
-					addCount -= added;
+					int added = Math.Min (count, bonusLeft);
+					bonusLeft -= added;
 					count -= added;
 					roundCount += count;
 					int trimmed = Math.Min (count, excess);
@@ -185,12 +185,12 @@ namespace App.Views
 					// right label.
 					added += trimmed;
 
-					EnableLabel (counter.RightLabel, (string)null, 0);
+					SetText (counter.RightLabel, null, 0);
 					if (added > 0) {
 						if (counter.GetLeftText () == StringResources.Lookup (32251)) {
 							AddSpan (counter.RightLabel, string.Format ("[{0}]", added), 5);
 						} else {
-							EnableLabel (counter.RightLabel, counter.ScaleLeadingDigit (added), 5);
+							AddScore (counter.RightLabel, counter.ScaleLeadingDigit (added), 5);
 						}
 						AddSpan (counter.RightLabel, StringResources.Lookup (32252), 0);
 					}
@@ -202,9 +202,9 @@ namespace App.Views
 						// This counter's displayed value includes the count stored by the counter
 						// matched in the branch above, so that counter must come earlier in child
 						// order.
-						EnableLabel (counter.RightLabel, counter.ScaleLeadingDigit (endCount + count), 0);
+						AddScore (counter.RightLabel, counter.ScaleLeadingDigit (endCount + count), 0);
 					} else {
-						EnableLabel (counter.RightLabel, counter.ScaleLeadingDigit (count), 0);
+						AddScore (counter.RightLabel, counter.ScaleLeadingDigit (count), 0);
 					}
 
 					score += counter.ScaleLeadingDigit (count);
@@ -260,10 +260,10 @@ namespace App.Views
 			}
 
 			var label = new Label ();
-			EnableLabel (label, scoreCard.Label, 1);
+			SetText (label, scoreCard.Label, 1);
 			if (roundCount != 0) {
 				AddSpan (label, StringResources.Lookup (32195), 1);
-				EnableLabel (label, score, roundCount == 10 ? 2 : 3);
+				AddScore (label, score, roundCount == 10 ? 2 : 3);
 				if (scoreCard.MissesMarkerA ()) {
 					AddSpan (label, string.Format ("(End #{0})", endCount), roundCount == 10 ? 2 : 3);
 				}
@@ -278,18 +278,18 @@ namespace App.Views
 			} else {
 				if (scoreCard.Score > 0) {
 					AddSpan (label, StringResources.Lookup (32195), 1);
-					EnableLabel (label, scoreCard.Score, 2);
+					AddScore (label, scoreCard.Score, 2);
 					if (scoreCard.MissesMarkerA ()) {
 						AddSpan (label, string.Format ("(End #{0})", scoreCard.Offset), 2);
 					}
-					scoreCard.Prefix ((string)null);
+					scoreCard.Prefix (null);
 				} else {
-					scoreCard.Prefix ((string)null);
+					scoreCard.Prefix (null);
 				}
 			}
-			// needNineLayoutPass comes from the most recent LayoutChildren, so it reflects the
+			// usedSeveralColumns comes from the most recent LayoutChildren, so it reflects the
 			// previous layout, not this update.
-			AddSpan (label, needNineLayoutPass ? "Nine pips scored -- Ten-for-Ten!" : Environment.NewLine, 1);
+			AddSpan (label, usedSeveralColumns ? "Nine pips scored -- Ten-for-Ten!" : Environment.NewLine, 1);
 			AddSpan (label, string.Format (StringResources.Lookup (32170), scoreList), roundCount == 10 ? 2 : 3);
 			// Label assignment and the callback are posted to the main thread, so the callback
 			// always sees the new text.
@@ -334,19 +334,19 @@ namespace App.Views
 		{
 			double cellWidth;
 			double cellHeight;
-			bool needTwoTries = false;
+			bool severalColumns = false;
 			double top = y;
 			double left = x;
 			var baseSize = Children.Where(_ => _.IsVisible).First().Measure(-1, -1).Request;
 			cellWidth = baseSize.Width;
 			cellHeight = baseSize.Height;
-			// Starts a new column once the column height reaches the given height. needTwoTries
+			// Starts a new column once the column height reaches the given height. severalColumns
 			// records that more than one column was used.
 			foreach (View child in Children.Where(_ => _.IsVisible))
 			{
 				if (left > x)
 				{
-					needTwoTries = true;
+					severalColumns = true;
 				}
 				Xamarin.Forms.Layout.LayoutChildIntoBoundingRegion(child, new Rectangle(left, top, cellWidth, cellHeight));
 				top += cellHeight;
@@ -356,7 +356,7 @@ namespace App.Views
 					left += cellWidth;
 				}
 			}
-			needNineLayoutPass = needTwoTries;
+			usedSeveralColumns = severalColumns;
 		}
 	}
 }
