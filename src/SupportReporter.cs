@@ -480,12 +480,12 @@ namespace App.Views
             // Eight rows cover session, date, time, round, category, the header, total and footer,
             // plus one row per entry. Only seven of these are fixed rows, so the last slot stays
             // null.
-            var tsvEntries = new string[8 + GetEntryCount()][];
-            var entryForeach = 0;
-            tsvEntries[entryForeach++] = new[] { Resources.Session, _cacheScore.Name };
-            tsvEntries[entryForeach++] = new[] { Resources.Date, timestamp.ToString(StringResources.Lookup(31926), CultureInfo.CurrentCulture) };
-            tsvEntries[entryForeach++] = new[] { Resources.Time, timestamp.ToString(StringResources.Lookup(31924), CultureInfo.CurrentCulture) };
-            tsvEntries[entryForeach++] = new[] { Resources.Round, _cacheScore.Title };
+            var rows = new string[8 + GetEntryCount()][];
+            var row = 0;
+            rows[row++] = new[] { Resources.Session, _cacheScore.Name };
+            rows[row++] = new[] { Resources.Date, timestamp.ToString(StringResources.Lookup(31926), CultureInfo.CurrentCulture) };
+            rows[row++] = new[] { Resources.Time, timestamp.ToString(StringResources.Lookup(31924), CultureInfo.CurrentCulture) };
+            rows[row++] = new[] { Resources.Round, _cacheScore.Title };
 
             int mode = SettingsPage.GetDurationPreference(StringResources.Lookup(31882));
             string modeText;
@@ -501,27 +501,27 @@ namespace App.Views
                     modeText = StringResources.Lookup(31872);
                     break;
             }
-            tsvEntries[entryForeach++] = new[] { Resources.Category, _cacheScore.Tag() + StringResources.Lookup(31884) + modeText };
+            rows[row++] = new[] { Resources.Category, _cacheScore.Tag() + StringResources.Lookup(31884) + modeText };
 
             var items = _cacheScore.Items;
             bool hasPrefixes = (items != null) && items.Where(item => item.Prefix() != null).Any();
-            tsvEntries[entryForeach] = new string[3];
-            tsvEntries[entryForeach][0] = Resources.Target;
-            tsvEntries[entryForeach][1] = Resources.Score;
+            rows[row] = new string[3];
+            rows[row][0] = Resources.Target;
+            rows[row][1] = Resources.Score;
             if (hasPrefixes)
             {
-                tsvEntries[entryForeach][2] = Resources.Comment;
+                rows[row][2] = Resources.Comment;
             }
-            entryForeach++;
+            row++;
 
             foreach (var entry in _cacheScore.Items)
             {
-                tsvEntries[entryForeach] = new string[3];
-                tsvEntries[entryForeach][0] = entry.Label;
-                tsvEntries[entryForeach][1] = entry.HasContent() ? FormatScore(entry) : StringResources.Lookup(31894);
+                rows[row] = new string[3];
+                rows[row][0] = entry.Label;
+                rows[row][1] = entry.HasContent() ? FormatScore(entry) : StringResources.Lookup(31894);
                 if (hasPrefixes)
                 {
-                    tsvEntries[entryForeach][2] = entry.Prefix() ?? StringResources.Lookup(31894);
+                    rows[row][2] = entry.Prefix() ?? StringResources.Lookup(31894);
                 }
                 if (entry.HasSuffix())
                 {
@@ -534,7 +534,7 @@ namespace App.Views
                         {
                             source.CopyTo(target);
                             fileNames.Add(new ShareFile(pathname));
-                            tsvEntries[entryForeach][0] += StringResources.Lookup(32111);
+                            rows[row][0] += StringResources.Lookup(32111);
                         }
                     }
                     catch (Exception ex)
@@ -543,19 +543,19 @@ namespace App.Views
                         success = false;
                     }
                 }
-                entryForeach++;
+                row++;
             }
 
             BuildReport();
-            tsvEntries[entryForeach++] = new[] { Resources.Total, _cacheScore.Note() };
-            tsvEntries[entryForeach++] = new[] { Resources.MailFooter };
+            rows[row++] = new[] { Resources.Total, _cacheScore.Note() };
+            rows[row++] = new[] { Resources.MailFooter };
 
-            // This loop assumes every slot of tsvEntries is filled. A null row would throw inside
-            // select.Where.
-            foreach (var select in tsvEntries)
+            // This loop assumes every slot of rows is filled. A null row would throw inside
+            // cells.Where.
+            foreach (var cells in rows)
             {
                 int currentLength = 0;
-                foreach (var s in select.Where(obj => obj != null))
+                foreach (var s in cells.Where(obj => obj != null))
                 {
                     // Columns are padded with spaces to a multiple of 16 characters, then of 24
                     // once the line passes 16. For example, a 5 character label is padded to 16,
