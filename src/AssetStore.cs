@@ -114,7 +114,7 @@ throw;
 
 internal static void WriteIfAllowed(byte[] data, int offset = 0, int count = 0) {
 // When the gate refuses, the data is dropped without any error.
-if (!StateGate.ReadFlagState())
+if (!StateGate.IsRunning())
     return;
 try {
 WriteLocked(data, offset, count);
@@ -163,7 +163,7 @@ TimeSpan elapsed = DateTime.Now - started;
 // the budget; for example 6400 bytes, a 1000 ms budget and 1150 ms elapsed give 1150 - 100 - 1000
 // = 50.
 int drift = (int)elapsed.TotalMilliseconds - data.Length / 64 - budget;
-if (!StateGate.ReadFlagState())
+if (!StateGate.IsRunning())
     return;
 if (drift > 0) {
     // The square root damps each correction; a drift of 50 moves the offset by 7, a drift of -9 by

@@ -260,7 +260,7 @@ namespace App.Views
 		void OnPlayAreaTapped (object sender, EventArgs e)
 		{
 			lastActivityTicks = DateTime.Now.Ticks;
-			if (StateGate.ComputeFlag ()) {
+			if (StateGate.IsEnded ()) {
 				StateGate.Reset ();
 				ApplyTheme (0, Color.DarkGreen, Color.Gold);
 			} else if (!StateGate.IsIdle () || !StateGate.TryStart ()) {
@@ -360,7 +360,7 @@ namespace App.Views
 		void OnSleepSignal (object sender)
 		{
 			// Going to sleep stops a run, so the phone's notifications come back.
-			if (StateGate.ReadFlagState ())
+			if (StateGate.IsRunning ())
 				OnPlayAreaTapped (null, null);
 		}
 

@@ -162,7 +162,7 @@ namespace App.Views
 		{
 			// With no answer selected, a neutral grey replaces the colour, but only while a run is
 			// going or has faulted.
-			if (selectedIndex == -1 && StateGate.ReadFlagState())
+			if (selectedIndex == -1 && StateGate.IsRunning())
 			{
 				color = Color.FromRgb(51, 51, 51);
 			}

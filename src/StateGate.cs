@@ -11,14 +11,14 @@ namespace App.Views {
         /// <summary>
         /// True for states 2, 3, 5 and 7; 0, 1, 4 and 6 read as false.
         /// </summary>
-        internal static bool ReadFlagState() => state switch {
+        internal static bool IsRunning() => state switch {
             2 => true,
             3 => true,
             5 => true,
             7 => true,
             _ => false,
         };
-        internal static bool ComputeFlag() {
+        internal static bool IsEnded() {
             int current = state;
             bool result = false;
             int selector = Record.Normalize(53);

@@ -71,10 +71,10 @@ public class StateGateTests
         for (int state = 0; state < 8; state++)
         {
             Go(state);
-            Assert.Equal(state is 2 or 3 or 5 or 7, StateGate.ReadFlagState());
+            Assert.Equal(state is 2 or 3 or 5 or 7, StateGate.IsRunning());
             Assert.Equal(state == 0, StateGate.IsIdle());
             Assert.Equal(state == 5, StateGate.IsCompleted());
-            Assert.Equal(state is 6 or 7, StateGate.ComputeFlag());
+            Assert.Equal(state is 6 or 7, StateGate.IsEnded());
         }
         StateGate.Reset();
     }
