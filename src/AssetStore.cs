@@ -86,9 +86,9 @@ return EmbeddedBlob22;
 private static byte[] StripWavHeader(byte[] data) {
 if (data == null || StringResources.Lookup(27378) == Xamarin.Forms.Device.RuntimePlatform)
     return data;
-byte[] by = new byte[data.Length - 44];
-Array.Copy(data, 44, by, 0, data.Length - 44);
-return by;
+byte[] stripped = new byte[data.Length - 44];
+Array.Copy(data, 44, stripped, 0, data.Length - 44);
+return stripped;
 }
 
 internal static void YieldDevice() {
@@ -112,12 +112,12 @@ throw;
 }
 }
 
-internal static void WriteIfAllowed(byte[] data, int offset = 0, int count = 0) {
+internal static void WriteIfAllowed(byte[] data, int timeout = 0, int offset = 0) {
 // When the gate refuses, the data is dropped without any error.
 if (!StateGate.IsRunning())
     return;
 try {
-WriteLocked(data, offset, count);
+WriteLocked(data, timeout, offset);
 } catch {
 throw;
 }
@@ -132,7 +132,7 @@ WriteLocked(EmbeddedBlob18, 500);
 }
 }
 
-internal static void WriteLocked(byte[] data, int offset = 0, int count = 0) {
+internal static void WriteLocked(byte[] data, int timeout = 0, int offset = 0) {
 try {
 // Runs before taking the lock, so it happens even if the write later times out.
 YieldDevice();
@@ -144,7 +144,7 @@ throw;
 if (!System.Threading.Monitor.TryEnter(writeLock) && !System.Threading.Monitor.TryEnter(writeLock, 10000))
     throw new Exception(StringResources.Lookup(27382));
 try {
-platformService.PlayPcm(data, offset, count);
+platformService.PlayPcm(data, timeout, offset);
 } catch {
 throw;
 } finally {
