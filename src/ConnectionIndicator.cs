@@ -13,14 +13,14 @@ namespace App.Views
         static int prevSetBy;          // Last source
         static bool visible;
         static bool visibleManual;
-        static bool busyLabeler;
+        static bool checking;
         static Image image;
         internal static Image StatusImage;
 
         internal static void SetIndicator(int setBy, Image image)
         {
             visible = setBy != 0;
-            visibleManual = busyLabeler = false;
+            visibleManual = checking = false;
             // Starts as if source 2 is current and 1 was last, so the first toggle request picks
             // source 1.
             ConnectionIndicator.setBy = 2;
@@ -71,10 +71,10 @@ namespace App.Views
                 return false;
             if (context.State == ConnectionIndicator.setBy)
                 return true;
-            if (busyLabeler)
+            if (checking)
                 return false;
-            busyLabeler = true;
-            // Only one check runs at a time; busyLabeler stays set until ShowStatus clears it on
+            checking = true;
+            // Only one check runs at a time; checking stays set until ShowStatus clears it on
             // the main thread.
             Task.Run(() => context.RefreshAsync());
             return !ShouldShow();
@@ -107,7 +107,7 @@ namespace App.Views
                 }
                 finally
                 {
-                    // Always reported, even after an exception or timeout, so busyLabeler is
+                    // Always reported, even after an exception or timeout, so checking is
                     // released; a failed request leaves statusCode at 0.
                     Device.BeginInvokeOnMainThread(handler.ShowStatus);
                 }
@@ -153,7 +153,7 @@ namespace App.Views
                         DependencyService.Get<IPlatformService>(DependencyFetchTarget.GlobalInstance).PostToastToMainThread(message, true);
                     }
                 }
-                busyLabeler = false;
+                checking = false;
             }
         }
     }

@@ -25,7 +25,7 @@ namespace App.Views
         // The following variables preserve the ringer mode and interruption filter changed in `MuteNotifications`,
         // in order to restore these settings in `RestoreNotifications`.
         private bool                          savedSettings;
-        private Android.App.InterruptionFilter savedFocus;
+        private Android.App.InterruptionFilter savedFilter;
         private RingerMode                    savedRingerMode;
 
         // object shared across threads to implement the `PlayPcm` and `NotifyPlaybackWaiters` pattern, where we play audio until
@@ -111,11 +111,9 @@ namespace App.Views
                 // 16000 frames of 4 bytes is 64 bytes per millisecond, so 6400 bytes waits 100 ms.
                 timeout = (bufferSize + 63) / 64;
             }
-            var bs = format != null
+            using var audioTrack = format != null
                 ? new AudioTrack(attributes, format, bufferSize, AudioTrackMode.Static, 0)
                 : new AudioTrack(Stream.Music, 16000, ChannelOut.Stereo, Android.Media.Encoding.Pcm16bit, bufferSize, AudioTrackMode.Static);
-
-            using var audioTrack = bs;
             {
                 var listener = new PlaybackMarkerListener();
 
@@ -178,9 +176,9 @@ namespace App.Views
 
         public void MuteNotifications()
         {
-            bool hasValue = Preferences.Get(Constants.KeyIsSilenced, false);
+            bool isSilenced = Preferences.Get(Constants.KeyIsSilenced, false);
 
-            if (!hasValue)
+            if (!isSilenced)
             {
                 return;
             }
@@ -206,7 +204,7 @@ namespace App.Views
 
                         int volume = Codes.AudioManager.GetStreamVolume(Stream.Music);
 
-                        savedFocus = Codes.NotificationManager.CurrentInterruptionFilter;
+                        savedFilter = Codes.NotificationManager.CurrentInterruptionFilter;
 
                         // Changing the interruption filter needs notification policy access,
                         // granted through RequestPolicyAccess; without it this throws and nothing
@@ -241,7 +239,7 @@ namespace App.Views
                     }
                     else
                     {
-                        Codes.NotificationManager.SetInterruptionFilter(savedFocus);
+                        Codes.NotificationManager.SetInterruptionFilter(savedFilter);
                     }
                 }
                 catch

@@ -127,12 +127,11 @@ namespace App.Views
 
         internal static void ReportKeyValue(string eventName, string key, string value)
         {
-            var name = eventName;
             var properties = new Dictionary<string, string>
             {
                 { key, value }
             };
-            TrackEventAsync(name, properties);
+            TrackEventAsync(eventName, properties);
         }
 
         /// <summary>

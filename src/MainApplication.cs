@@ -19,9 +19,9 @@ namespace App.Views
     static void PrepareResources() {
       var location= Xamarin.Forms.Application.Current.On<Xamarin.Forms.PlatformConfiguration.Windows>();
       Xamarin.Forms.PlatformConfiguration.WindowsSpecific.Application.SetImageDirectory(location, StringResources.Lookup(26889));
-      var assembly= typeof(BullseyeMatch.Resources);
-      var resourceFileName= assembly.FullName;
-      using var resourceFileStream= assembly.Assembly.GetManifestResourceStream(StringResources.Lookup(26882));
+      var resourcesType= typeof(BullseyeMatch.Resources);
+      var resourceFileName= resourcesType.FullName;
+      using var resourceFileStream= resourcesType.Assembly.GetManifestResourceStream(StringResources.Lookup(26882));
       if (resourceFileStream != null) {
         var localCultureResourcePath= $"{resourceFileName}{StringResources.Lookup(26884)}";
         // File.Create overwrites any earlier copy, so each start writes the resource file again.
@@ -29,19 +29,19 @@ namespace App.Views
         resourceFileStream.CopyTo(localCultureFileStream);
         // Replaces the generated class's cached ResourceManager by reflection; if the field is not
         // found, lookups keep using the embedded resources.
-        var resourceManagerField= assembly.GetField(StringResources.Lookup(26897), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        var resourceManagerField= resourcesType.GetField(StringResources.Lookup(26897), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
         resourceManagerField?.SetValue(null, System.Resources.ResourceManager.CreateFileBasedResourceManager(resourceFileName, System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), typeof(CompressedResourceSet)));
       }
     }
     void CreateMainPage() {
       var backgroundColor= Xamarin.Forms.Color.FromRgb(59, 59, 59);
-      var dataEntryPage= new GamePage() {
+      var gamePage= new GamePage() {
         BackgroundColor= backgroundColor
       };
       // Subscribed on the application, which outlives the page, so the page is never released
       // while this handler stays attached.
-      ModalPopped+= dataEntryPage.OnModalPopped;
-      MainPage= new Xamarin.Forms.NavigationPage(dataEntryPage) {
+      ModalPopped+= gamePage.OnModalPopped;
+      MainPage= new Xamarin.Forms.NavigationPage(gamePage) {
         BackgroundColor= backgroundColor,
         BarBackgroundColor= backgroundColor,
         BarTextColor= Xamarin.Forms.Color.White,

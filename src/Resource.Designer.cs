@@ -219,7 +219,7 @@ namespace App.Views {
 			private Drawable() { }
 		}
 		
-		public class Layout2 {
+		public class Layout {
 			
 			// aapt resource value: 0x7f0b0000
 			public const int Layout000 = 2130903040;
@@ -2423,12 +2423,12 @@ namespace App.Views {
 			// aapt resource value: 0x7f0b02dd
 			public const int Layout733 = 2130903773;
 			
-			static Layout2()
+			static Layout()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			
-			private Layout2() { }
+			private Layout() { }
 		}
 		
 		public class Animation {
