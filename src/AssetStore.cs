@@ -66,7 +66,7 @@ return null;
 
 internal static byte[] SelectBlobByIndex() {
 // Preference values 1 to 4 pick a specific cue; any other value falls back to EmbeddedBlob22.
-switch (SettingsPage.GetDurationPreference(StringResources.Lookup(27385))) {
+switch (SettingsPage.GetIntPreference(StringResources.Lookup(27385))) {
 case 1:
     return EmbeddedBlob19;
 case 2:

@@ -48,20 +48,20 @@ namespace App.Views
             {
                 properties = new Dictionary<string, string>
                 {
-                    { StringResources.Lookup(29833), string.Format(StringResources.Lookup(29836), SettingsPage.GetDurationPreference(StringResources.Lookup(29824))) },
-                    { StringResources.Lookup(29854), string.Format(StringResources.Lookup(29836), SettingsPage.GetDurationPreference(StringResources.Lookup(29840))) }
+                    { StringResources.Lookup(29833), string.Format(StringResources.Lookup(29836), SettingsPage.GetIntPreference(StringResources.Lookup(29824))) },
+                    { StringResources.Lookup(29854), string.Format(StringResources.Lookup(29836), SettingsPage.GetIntPreference(StringResources.Lookup(29840))) }
                 };
             }
             else if (eventName == StringResources.Lookup(29910))
             {
                 properties = new Dictionary<string, string>
                 {
-                    { StringResources.Lookup(30049), string.Format(StringResources.Lookup(29836), SettingsPage.GetDurationPreference(StringResources.Lookup(30073))) },
-                    { StringResources.Lookup(30065), string.Format(StringResources.Lookup(29836), SettingsPage.GetDurationPreference(StringResources.Lookup(30026))) },
-                    { StringResources.Lookup(30019), string.Format(StringResources.Lookup(29836), SettingsPage.GetDurationPreference(StringResources.Lookup(30021))) },
-                    { StringResources.Lookup(30047), string.Format(StringResources.Lookup(29836), SettingsPage.GetDurationPreference(StringResources.Lookup(30033))) },
-                    { StringResources.Lookup(29995), string.Format(StringResources.Lookup(29836), SettingsPage.GetDurationPreference(StringResources.Lookup(29998))) },
-                    { StringResources.Lookup(29872), string.Format(StringResources.Lookup(29836), SettingsPage.GetDurationPreference(StringResources.Lookup(29985))) }
+                    { StringResources.Lookup(30049), string.Format(StringResources.Lookup(29836), SettingsPage.GetIntPreference(StringResources.Lookup(30073))) },
+                    { StringResources.Lookup(30065), string.Format(StringResources.Lookup(29836), SettingsPage.GetIntPreference(StringResources.Lookup(30026))) },
+                    { StringResources.Lookup(30019), string.Format(StringResources.Lookup(29836), SettingsPage.GetIntPreference(StringResources.Lookup(30021))) },
+                    { StringResources.Lookup(30047), string.Format(StringResources.Lookup(29836), SettingsPage.GetIntPreference(StringResources.Lookup(30033))) },
+                    { StringResources.Lookup(29995), string.Format(StringResources.Lookup(29836), SettingsPage.GetIntPreference(StringResources.Lookup(29998))) },
+                    { StringResources.Lookup(29872), string.Format(StringResources.Lookup(29836), SettingsPage.GetIntPreference(StringResources.Lookup(29985))) }
                 };
                 // Kept apart from properties so the two sets go out as separate events under the
                 // same name.

@@ -86,7 +86,7 @@ namespace App.Views
                             cardImage.Opacity = 0;
                             // Dividing the stored duration by 10 uses integer division, so values
                             // below 10 give 0 and fall back to the plain end text.
-                            var seconds = SettingsPage.GetDurationPreference(StringResources.Lookup(27657)) / 10;
+                            var seconds = SettingsPage.GetIntPreference(StringResources.Lookup(27657)) / 10;
                             badgeLabel.Text = seconds == 0
                                 ? BullseyeMatch.Resources.End + Environment.NewLine + BullseyeMatch.Resources.TapAnywhere
                                 : (BullseyeMatch.Resources.EndPlus + Environment.NewLine + BullseyeMatch.Resources.TapAnywhere).Replace("<<>>", $"{seconds}");

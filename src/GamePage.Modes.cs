@@ -135,8 +135,8 @@ namespace App.Views
 
 		void AdjustSettingsFromButton (Button button)
 		{
-			int speed = SettingsPage.GetDurationPreference (StringResources.Lookup (27440));
-			int level = SettingsPage.GetDurationPreference (StringResources.Lookup (27394));
+			int speed = SettingsPage.GetIntPreference (StringResources.Lookup (27440));
+			int level = SettingsPage.GetIntPreference (StringResources.Lookup (27394));
 			string text = button.Text;
 			if (text == StringResources.Lookup (27406)) {
 				// Speed changes in steps of 5. Checks run before the change, so from a start that
@@ -202,7 +202,7 @@ namespace App.Views
 		void UpdateScoreDisplay ()
 		{
 			PopulateButtons (summaryTexts);
-			score = SettingsPage.GetDurationPreference (StringResources.Lookup (27638));
+			score = SettingsPage.GetIntPreference (StringResources.Lookup (27638));
 			// Shows the stored value as tens, then the remainder rounded down to a multiple of 5.
 			// For example, 137 becomes 13 and 5, and 142 becomes 14 and 0.
 			headerLabel.Text = string.Format (StringResources.Lookup (27646), score / 10, score % 10 / 5 * 5);
@@ -222,7 +222,7 @@ namespace App.Views
 		void ShowTimeLimit ()
 		{
 			PopulateButtons (timeLimitTexts);
-			score = SettingsPage.GetDurationPreference (StringResources.Lookup (27616));
+			score = SettingsPage.GetIntPreference (StringResources.Lookup (27616));
 			headerLabel.Text = string.Format (StringResources.Lookup (27646), score / 10, score % 10 / 5 * 5);
 			ApplyTheme (0, Color.DarkGreen, Color.Gold);
 		}
@@ -247,7 +247,7 @@ namespace App.Views
 			lastActivityTicks = DateTime.Now.Ticks;
 			selectedIndex = buttonStack.Children.IndexOf (button);
 			HighlightButton (button);
-			score = SettingsPage.GetDurationPreference (StringResources.Lookup (TargetAssets.GetCurrentEntries ()[selectedIndex][0] == 'S' ? 27616 : 27440));
+			score = SettingsPage.GetIntPreference (StringResources.Lookup (TargetAssets.GetCurrentEntries ()[selectedIndex][0] == 'S' ? 27616 : 27440));
 			headerLabel.Text = string.Format (StringResources.Lookup (27646), score / 10, score % 10 / 5 * 5);
 			messageLabel.Text = TargetAssets.GetEntryImageLabel (selectedIndex);
 			ApplyTheme (0, Color.DarkGreen, Color.Gold);
@@ -271,7 +271,7 @@ namespace App.Views
 					Task.Run (() => AssetStore.FlushQuietly ());
 			} else {
 				int index = selectedIndex, duration = score * 100;
-				int delay = SettingsPage.GetDurationPreference (StringResources.Lookup (27394)) * 100;
+				int delay = SettingsPage.GetIntPreference (StringResources.Lookup (27394)) * 100;
 				var watch = stopwatch = Stopwatch.StartNew ();
 				Device.StartTimer (TimeSpan.FromSeconds (1), () => {
 					headerLabel.Text = string.Format (StringResources.Lookup (27646), elapsedSeconds = (int)watch.Elapsed.TotalSeconds, 0);

@@ -119,7 +119,7 @@ namespace App.Views
 		{
 			SettingsPage.LoadPreferenceDefaults();
 
-			ConnectionIndicator.SetIndicator(SettingsPage.GetDurationPreference(StringResources.Lookup(27715)), leftIcon);
+			ConnectionIndicator.SetIndicator(SettingsPage.GetIntPreference(StringResources.Lookup(27715)), leftIcon);
 
 			// Always unsubscribe first so that repeated refreshes never leave more than one poll
 			// subscription.
@@ -134,11 +134,11 @@ namespace App.Views
 			// The check must run before the preferences are copied into TargetAssets below, or
 			// Stage and CurrentIndex would always match.
 			bool changed = (reporter != null && reporter.GetEntryCount() == 0)
-				|| TargetAssets.Stage != SettingsPage.GetDurationPreference(StringResources.Lookup(27743))
-				|| TargetAssets.CurrentIndex != SettingsPage.GetDurationPreference(StringResources.Lookup(27729));
+				|| TargetAssets.Stage != SettingsPage.GetIntPreference(StringResources.Lookup(27743))
+				|| TargetAssets.CurrentIndex != SettingsPage.GetIntPreference(StringResources.Lookup(27729));
 
-			TargetAssets.CurrentIndex = SettingsPage.GetDurationPreference(StringResources.Lookup(27729));
-			TargetAssets.Stage = SettingsPage.GetDurationPreference(StringResources.Lookup(27743));
+			TargetAssets.CurrentIndex = SettingsPage.GetIntPreference(StringResources.Lookup(27729));
+			TargetAssets.Stage = SettingsPage.GetIntPreference(StringResources.Lookup(27743));
 
 			if (changed)
 			{

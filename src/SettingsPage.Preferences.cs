@@ -19,7 +19,7 @@ namespace App.Views
 
         #region Methods.
 
-        public static int GetDurationPreference(string key) => Preferences.Get(key, 0);
+        public static int GetIntPreference(string key) => Preferences.Get(key, 0);
 
         public static bool GetBoolPreference(string key) => Preferences.Get(key, false);
 
@@ -82,12 +82,12 @@ namespace App.Views
         {
             foreach (var grid in new[] { targetSetGrid, stageGrid, categoryGrid, indicatorGrid })
             {
-                int chosen = GetDurationPreference(ChoiceKey(grid));
+                int chosen = GetIntPreference(ChoiceKey(grid));
                 foreach (Button button in grid.Children)
                     button.BackgroundColor = Grid.GetColumn(button) == chosen ? Color.Gold : Color.LightGray;
             }
-            cuePicker.SelectedIndex = GetDurationPreference(StringResources.Lookup(27385));
-            uploadPicker.SelectedIndex = GetDurationPreference(StringResources.Lookup(31794));
+            cuePicker.SelectedIndex = GetIntPreference(StringResources.Lookup(27385));
+            uploadPicker.SelectedIndex = GetIntPreference(StringResources.Lookup(31794));
             primaryToggle.IsToggled = GetBoolPreference(StringResources.Lookup(32422));
             silenceToggle.IsToggled = GetBoolPreference(Constants.KeyIsSilenced);
             if (uploadPicker.SelectedIndex < 1 || await EnsureServerNameAsync())

@@ -188,7 +188,7 @@ namespace App.Views
             int step = 1;
             try
             {
-                int uploadMode = SettingsPage.GetDurationPreference(StringResources.Lookup(31794));
+                int uploadMode = SettingsPage.GetIntPreference(StringResources.Lookup(31794));
                 string uploadText = Resources.ActUpload;
                 string emailText = Resources.ActEmail;
                 if (uploadMode > 0)
@@ -487,7 +487,7 @@ namespace App.Views
             rows[row++] = new[] { Resources.Time, timestamp.ToString(StringResources.Lookup(31924), CultureInfo.CurrentCulture) };
             rows[row++] = new[] { Resources.Round, _cacheScore.Title };
 
-            int mode = SettingsPage.GetDurationPreference(StringResources.Lookup(31882));
+            int mode = SettingsPage.GetIntPreference(StringResources.Lookup(31882));
             string modeText;
             switch (mode)
             {
@@ -751,7 +751,7 @@ namespace App.Views
                     if (opened)
                     {
                         ErrorReporter.ReportDiagnostics(StringResources.Lookup(32055), GetEntryCount(),
-                            SettingsPage.GetDurationPreference(StringResources.Lookup(32008)) == 99);
+                            SettingsPage.GetIntPreference(StringResources.Lookup(32008)) == 99);
                         return (true);
                     }
                 }
