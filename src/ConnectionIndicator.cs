@@ -132,8 +132,8 @@ namespace App.Views
 
             internal void ShowStatus()
             {
-                const string ANOINTERNET = "No Internet connection.";
-                const string AHTTPERR = "Approach HTTP error: {0} ({1}) ";
+                const string NoInternet = "No Internet connection.";
+                const string HttpError = "Approach HTTP error: {0} ({1}) ";
 
                 // Anything outside 2xx, including 0 from a failed request, marks the current
                 // source as 0.
@@ -147,9 +147,9 @@ namespace App.Views
                     {
                         string message = BullseyeMatch.Resources.ConnectionErrorText();
                         if (statusCode != 0)
-                            message += string.Format(AHTTPERR, (int)statusCode, statusCode);
+                            message += string.Format(HttpError, (int)statusCode, statusCode);
                         else
-                            message += ANOINTERNET;
+                            message += NoInternet;
                         DependencyService.Get<IPlatformService>(DependencyFetchTarget.GlobalInstance).PostToastToMainThread(message, true);
                     }
                 }

@@ -17,8 +17,8 @@ namespace App.Views
       StartServices(appSecret);
     }
     static void PrepareResources() {
-      var location= Xamarin.Forms.Application.Current.On<Xamarin.Forms.PlatformConfiguration.Windows>();
-      Xamarin.Forms.PlatformConfiguration.WindowsSpecific.Application.SetImageDirectory(location, StringResources.Lookup(26889));
+      var windowsApplication= Xamarin.Forms.Application.Current.On<Xamarin.Forms.PlatformConfiguration.Windows>();
+      Xamarin.Forms.PlatformConfiguration.WindowsSpecific.Application.SetImageDirectory(windowsApplication, StringResources.Lookup(26889));
       var resourcesType= typeof(BullseyeMatch.Resources);
       var resourceFileName= resourcesType.FullName;
       using var resourceFileStream= resourcesType.Assembly.GetManifestResourceStream(StringResources.Lookup(26882));

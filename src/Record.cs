@@ -9,7 +9,7 @@ namespace App.Views
     private int offset;
     private int[] values;
     private string prefix;
-    private string suffix;
+    private string photoPath;
 
     public string Label
     {
@@ -69,14 +69,14 @@ namespace App.Views
       prefix = value;
     }
 
-    internal string Suffix()
+    internal string PhotoPath()
     {
-      return suffix;
+      return photoPath;
     }
 
-    internal void Suffix(string value)
+    internal void PhotoPath(string value)
     {
-      suffix = value;
+      photoPath = value;
     }
 
     internal int ComputeTotal()
@@ -106,9 +106,9 @@ namespace App.Views
       return Score != 0 || ComputeTotal() != 0;
     }
 
-    internal bool HasSuffix()
+    internal bool HasPhoto()
     {
-      return Suffix() != null;
+      return PhotoPath() != null;
     }
 
     /// <summary>

@@ -77,7 +77,7 @@ namespace App.Views
                 var entry = entries[i];
                 entry.Values = null;
                 entry.Prefix(null);
-                entry.Suffix(null);
+                entry.PhotoPath(null);
                 entry.Score = 0;
                 entry.Offset = 0;
             }
@@ -122,7 +122,7 @@ namespace App.Views
                 var entries = GetEntries();
                 if (entries != null
                         && !entries.Where(entry => (entry.HasContent()
-                            || entry.HasSuffix())).Any())
+                            || entry.HasPhoto())).Any())
                 {
                     return (true);
                 }
@@ -225,7 +225,7 @@ namespace App.Views
                 {
                     foreach (var entry in _cacheScore.Items)
                     {
-                        if (!entry.HasContent() && !entry.HasSuffix())
+                        if (!entry.HasContent() && !entry.HasPhoto())
                         {
                             complete = false;
                         }
@@ -261,11 +261,11 @@ namespace App.Views
                         {
                             choices[index] += StringResources.Lookup(31764) + FormatScore(entry);
                         }
-                        else if (entry.HasSuffix())
+                        else if (entry.HasPhoto())
                         {
                             choices[index] += StringResources.Lookup(31977);
                         }
-                        if (entry.HasSuffix())
+                        if (entry.HasPhoto())
                         {
                             choices[index] += StringResources.Lookup(31981);
                         }
@@ -422,7 +422,7 @@ namespace App.Views
                         var pathname = await CapturePhotoAsync(selected);
                         if (pathname != null)
                         {
-                            selected.Suffix(pathname);
+                            selected.PhotoPath(pathname);
                             StampReportDate();
                             return (true);
                         }
@@ -523,13 +523,13 @@ namespace App.Views
                 {
                     rows[row][2] = entry.Prefix() ?? StringResources.Lookup(31894);
                 }
-                if (entry.HasSuffix())
+                if (entry.HasPhoto())
                 {
                     try
                     {
                         var pathname = Path.Combine(folder,
                             _cacheScore.Name + StringResources.Lookup(31894) + entry.Label + StringResources.Lookup(31892));
-                        using (var source = await Platform.OpenStreamAsync(entry.Suffix()))
+                        using (var source = await Platform.OpenStreamAsync(entry.PhotoPath()))
                         using (var target = File.Create(pathname))
                         {
                             source.CopyTo(target);

@@ -16,13 +16,13 @@ namespace App.Views
         /// Each source reopens its resource through a new MemoryStream whenever the stream is
         /// requested, so one source can be shown more than once.
         /// </summary>
-        static readonly ImageSource isDefault = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.DefaultImage()));
-        static readonly ImageSource isHit = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.HitImage()));
-        static readonly ImageSource isMiss = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.MissImage()));
-        static readonly ImageSource isSmall = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.SmallImage()));
-        static readonly ImageSource isLarge = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.LargeImage()));
-        static readonly ImageSource isTop = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.TopImage()));
-        static readonly ImageSource isBottom = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.BottomImage()));
+        static readonly ImageSource defaultImage = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.DefaultImage()));
+        static readonly ImageSource hitImage = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.HitImage()));
+        static readonly ImageSource missImage = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.MissImage()));
+        static readonly ImageSource smallImage = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.SmallImage()));
+        static readonly ImageSource largeImage = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.LargeImage()));
+        static readonly ImageSource topImage = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.TopImage()));
+        static readonly ImageSource bottomImage = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.BottomImage()));
         public static readonly ImageSource CounterImage = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.CounterImage()));
         public static readonly ImageSource PlayerImage = ImageSource.FromStream(() => new MemoryStream(BullseyeMatch.Resources.PlayerImage()));
 
@@ -82,21 +82,21 @@ namespace App.Views
             // to the miss image.
             return Stage switch
             {
-                0 => isDefault,
-                1 => isHit,
-                _ => isMiss,
+                0 => defaultImage,
+                1 => hitImage,
+                _ => missImage,
             };
         }
 
         public static ImageSource SelectInnerImage()
         {
             // Only stage 0 differs; every other stage uses the large image.
-            return Stage == 0 ? isSmall : isLarge;
+            return Stage == 0 ? smallImage : largeImage;
         }
 
         public static ImageSource SelectOuterImage()
         {
-            return Stage == 0 ? isTop : isBottom;
+            return Stage == 0 ? topImage : bottomImage;
         }
 
         public static string GetCurrentTitle()
